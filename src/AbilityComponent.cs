@@ -1,0 +1,33 @@
+using System;
+using TMPro;
+using UnityEngine;
+using UnityEngine.UI;
+
+[Serializable]
+public class AbilityComponent : BaseComponent
+{
+	[SerializeField] public ImageReplicator replicator;
+	
+	/// <summary>
+	/// Registers a toggle hotkey for this component and starts it active.
+	/// </summary>
+	public AbilityComponent(string name) 
+	{
+		Name = name;
+		Hotkeys.Instance.AddNewHotKey(this, toggle);
+		isActive = true;
+	}
+	/// <summary>
+	/// Runs only when the garbage collector finalizes the object, so the hotkey stays registered
+	/// until then.
+	/// </summary>
+	~AbilityComponent() 
+	{
+		Hotkeys.Instance.RemoveHotKeyKey(this);
+	}
+	
+	public void AddReplicator(ImageReplicator replicator)
+	{
+		this.replicator = replicator;
+	}
+}
