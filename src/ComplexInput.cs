@@ -57,7 +57,7 @@ public class ComplexInput
         InputTriggered?.Invoke();
     }
 
-    public void UpdateInput(RawKey? input, bool reqShift = false, bool reqControl = false, bool reqAlt = false)
+    public void UpdateInput(RawKey? input = null, bool reqShift = false, bool reqControl = false, bool reqAlt = false)
     {
         key = input;
         useShift = reqShift;

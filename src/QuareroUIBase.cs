@@ -154,7 +154,7 @@ public abstract class QuareroUIBase : MonoBehaviour, IPointerDownHandler, IPoint
 
         GetLocalComponents();
 
-        if (MainUIController.uiState == MainUIController.State.editmode)
+        if (MainUIController.uiState == UIState.Edit)
         {
             Debug.Log(MainUIController.uiState);
             EnterEditMode();

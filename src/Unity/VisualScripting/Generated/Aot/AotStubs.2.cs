@@ -17,7 +17,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// stripping from removing them.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Truth test for GraphicRaycaster. The operand is typed as UnityEngine.Object because the

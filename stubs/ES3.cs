@@ -1,0 +1,59 @@
+// Replacement for Easy Save 3's auto-save manager: Current is the scene's manager, settings.path
+// is relative to Application.persistentDataPath; Save writes each scene object's active state,
+// position and size by its place in the hierarchy, Load reads them back into the scene.
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using UnityEngine;
+
+public class ES3AutoSaveMgr : MonoBehaviour
+{
+    public class ES3Settings
+    {
+        public string path = "SaveFile.es3";
+    }
+
+    public static ES3AutoSaveMgr Current;
+    public ES3Settings settings = new ES3Settings();
+
+    void Awake()
+    {
+        Current = this;
+    }
+
+    string FullPath => Path.Combine(Application.persistentDataPath, settings.path);
+
+    static string PathOf(Transform t) => (t.parent == null ? "" : PathOf(t.parent) + "/") + t.GetSiblingIndex() + ":" + t.name;
+
+    static IEnumerable<Transform> SceneObjects() => Engine.Live().Select(g => g.transform);
+
+    public void Save()
+    {
+        var lines = new List<string>();
+        foreach (Transform t in SceneObjects())
+        {
+            Vector2 size = t is RectTransform rt ? rt.sizeDelta : Vector2.zero;
+            lines.Add(string.Join("\t", PathOf(t), t.gameObject.activeSelf ? "1" : "0",
+                F(t.localPosition.x), F(t.localPosition.y), F(t.localPosition.z), F(size.x), F(size.y)));
+        }
+        File.WriteAllLines(FullPath, lines);
+    }
+
+    public void Load()
+    {
+        if (!File.Exists(FullPath)) return;
+        Dictionary<string, Transform> scene = SceneObjects().GroupBy(PathOf).ToDictionary(g => g.Key, g => g.First());
+        foreach (string line in File.ReadAllLines(FullPath))
+        {
+            string[] f = line.Split('\t');
+            if (f.Length != 7 || !scene.TryGetValue(f[0], out Transform t)) continue;
+            t.localPosition = new Vector3(P(f[2]), P(f[3]), P(f[4]));
+            if (t is RectTransform rt) rt.sizeDelta = new Vector2(P(f[5]), P(f[6]));
+            t.gameObject.SetActive(f[1] == "1");
+        }
+    }
+
+    static string F(float v) => v.ToString("R", CultureInfo.InvariantCulture);
+    static float P(string s) => float.Parse(s, CultureInfo.InvariantCulture);
+}
