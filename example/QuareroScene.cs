@@ -63,8 +63,9 @@ public class QuareroScene
     }
 
     /// <summary>
-    /// As entering play mode reloads the scripts: their static fields start over from their
-    /// initializers.
+    /// As entering play mode reloads the scripts: their static events are emptied and their static
+    /// fields start over from their initializers. Singletons are left for Awake and Start to set
+    /// again, so a finalizer of the last scene's data still finds them.
     /// </summary>
     static void ReloadScripts()
     {
@@ -72,7 +73,7 @@ public class QuareroScene
         {
             if (type.ContainsGenericParameters) continue;
             foreach (FieldInfo field in type.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-                if (!field.IsLiteral) field.SetValue(null, null);
+                if (typeof(System.Delegate).IsAssignableFrom(field.FieldType)) field.SetValue(null, null);
             type.TypeInitializer?.Invoke(null, null);
         }
     }

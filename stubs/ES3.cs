@@ -44,14 +44,17 @@ public class ES3AutoSaveMgr : MonoBehaviour
     {
         if (!File.Exists(FullPath)) return;
         Dictionary<string, Transform> scene = SceneObjects().GroupBy(PathOf).ToDictionary(g => g.Key, g => g.First());
+        var loaded = new List<(Transform, bool)>();
         foreach (string line in File.ReadAllLines(FullPath))
         {
             string[] f = line.Split('\t');
             if (f.Length != 7 || !scene.TryGetValue(f[0], out Transform t)) continue;
             t.localPosition = new Vector3(P(f[2]), P(f[3]), P(f[4]));
             if (t is RectTransform rt) rt.sizeDelta = new Vector2(P(f[5]), P(f[6]));
-            t.gameObject.SetActive(f[1] == "1");
+            loaded.Add((t, f[1] == "1"));
         }
+        // Active states last: scripts woken or stopped by them see every object in place.
+        foreach ((Transform t, bool active) in loaded) t.gameObject.SetActive(active);
     }
 
     static string F(float v) => v.ToString("R", CultureInfo.InvariantCulture);

@@ -96,6 +96,8 @@ namespace QuareroHost
             Time.frameCount = 0;
             Application.quitRequested = false;
             Application.isFocused = true;
+            Application.targetFrameRate = -1;
+            QualitySettings.vSyncCount = 0;
             Cursor.current = null;
             pressed.Clear();
             dragged = hovered = null;
