@@ -265,6 +265,7 @@ public class QuareroScene
     void BuildMenu()
     {
         MainMenu = UI("MainMenu", Canvas.transform, 800, 600).Inactive();
+        MenuButton.MainMenu = MainMenu;
         MainMenu.Add<CanvasGroup>();
         MainMenu.Add<AutoSaveGOState>().Disable = true;
         GameObject bar = UI("TitleBar", MainMenu.transform, 800, 40, 0, 280);

@@ -149,11 +149,10 @@ public class MainMenuButton : MonoBehaviour, IPointerDownHandler, IPointerUpHand
 
     public void UpdateSize(float scalar)
     {
-        // This clamp range, 0.25 to 3, differs from SetSizeScalar's 0.5 to 3; only the height uses
-        // the clamped value.
+        // This clamp range, 0.25 to 3, differs from SetSizeScalar's 0.5 to 3.
         scalar = Mathf.Clamp(scalar, 0.25f, 3f);
         rect = GetComponent<RectTransform>();
-        rect.sizeDelta = new Vector2(size * SizeScalar, size * scalar);
+        rect.sizeDelta = new Vector2(size * scalar, size * scalar);
     }
 
     public void SetSizeScalar(float t)

@@ -73,8 +73,8 @@ public class PanelController : MonoBehaviour
 
     private void SetSelectorColor(int index)
     {
-        // The Color components are in 0 to 1, so 207 saturates red to full.
-        Color selectedColor = new Color(207, 0, 0);
+        // The same red (207,0,0) as the main menu's selected tab.
+        Color selectedColor = new Color32(207, 0, 0, 255);
 
         foreach (Image button in selectorUnderlines)
         {
