@@ -11,7 +11,8 @@ public class HotkeyTests : SceneTest
     /// <summary>Opens the menu on the Components tab, where the ability row lives.</summary>
     void OpenComponents()
     {
-        Scene.MenuButton.ToggleMainMenu();
+        Vector3 button = Scene.MenuButton.transform.position;
+        Host.Click(button.x, button.y);
         Host.Frame();
         Scene.Menu.componentsButton.onClick.Invoke();
         Host.Frame();
