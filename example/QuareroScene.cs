@@ -414,6 +414,6 @@ public class QuareroScene
         overlay.Add<CanvasGroup>();
         Map = go.Add<MapOverlay>();
         MapBuilder = UI("MapBuilder", overlay.transform, 800, 800).Add<MapBuilder>().Set("rowGameObjectPrefab", RowPrefab);
-        TileFolders = UI("MapTools", Canvas.transform).Add<CreateMapTileFolder>();
+        TileFolders = UI("MapTools", Canvas.transform).Add<CreateMapTileFolder>().Set("DirectoryPath", MapBuilder.assetPath + "/6");
     }
 }

@@ -7,8 +7,9 @@ using UnityEngine;
 public class CreateMapTileFolder : MonoBehaviour
 {
     /// <summary>
-    /// Absolute editor path; only usable on a machine with this layout.
+    /// Absolute path, set in the scene; the default is the editor's.
     /// </summary>
+    [SerializeField]
     private string DirectoryPath = @"C:\Unity\Projects\QuareroUI\Assets\MapTilesTransparent\map_tiles\6";
 
     public void CreateMapTileFolders()
@@ -17,7 +18,7 @@ public class CreateMapTileFolder : MonoBehaviour
         for(int i = 0; i < 51; i++)
         {
             Debug.Log("Created Folder" + i);
-            Directory.CreateDirectory($"{DirectoryPath}\\{i}");
+            Directory.CreateDirectory($"{DirectoryPath}/{i}");
         }
     }
 }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.IO;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
@@ -39,9 +40,24 @@ public class ImageRow : MonoBehaviour
         {
             Destroy(image.gameObject);
         }
+        images.Clear();
     }
 
     private void BuildImages()
     {
+        // Tiles lie at <level>/<column>/<row>.png; a missing tile leaves its image blank.
+        for (int column = 0; column < mapBuilder.ImageCount(); column++)
+        {
+            Image image = Instantiate(imagePrefab, transform).GetComponent<Image>();
+            string path = $"{MapBuilder.assetPath}/{mapBuilder.MapLevel}/{column}/{row}.png";
+            if (File.Exists(path))
+            {
+                Texture2D texture = new Texture2D(2, 2);
+                texture.LoadImage(File.ReadAllBytes(path));
+                image.sprite = Sprite.Create(texture, new Rect(0, 0, texture.width, texture.height), new Vector2(0.5f, 0.5f));
+            }
+            images.Add(image);
+            rowImageData[column] = path;
+        }
     }
 }

@@ -35,10 +35,8 @@ public class MapOverlay : MonoBehaviour
     private bool isInvert = false;
     public bool IsInvert { get { return isInvert; } 
     set { 
-          isInvert = value;
-            // Only changes the vector when the value differs from allowMovement, not from the old
-            // isInvert.
-            if(value != allowMovement) 
+            // Only changes the vector when the value differs from the old isInvert.
+            if(value != isInvert) 
             {
                 if (value)
                 {
@@ -49,6 +47,7 @@ public class MapOverlay : MonoBehaviour
                     invertVectorControl = Vector2.one * -1f;
                 }
             }
+          isInvert = value;
       }
     }
 
@@ -145,6 +144,7 @@ public class MapOverlay : MonoBehaviour
     public void SetScale(float scale)
     {
         scale = Mathf.Clamp(scale, 0f, 7f);
+        this.scale = scale;
         Overlay.transform.localScale = new Vector3(scale, scale, scale);
         // The offset is stored unscaled and multiplied in, so changing the scale keeps the map
         // anchored proportionally, e.g. offset (10, 0) at scale 2 means x = 20.
