@@ -30,8 +30,8 @@ public class ProfileController : MonoBehaviour
     }
 
     /// <summary>
-    /// Lists every file in persistentDataPath, not only profiles, and appends to profiles without
-    /// clearing it, so each call adds the same entries again.
+    /// Lists every file in persistentDataPath, not only profiles, anew on each call, and shows them
+    /// in the dropdown.
     /// </summary>
     public void LoadProfileFileNames()
     {
@@ -43,25 +43,31 @@ public class ProfileController : MonoBehaviour
             ES3AutoSaveMgr.Current.settings.path = "Profile1Data.es3";
         }
 
+        profiles.Clear();
         foreach (string file in profileNames)
         {
             profiles.Add(new FileInfo(file));
         }
+
+        profileSelector.ClearOptions();
+        profileSelector.AddOptions(profiles.Select(p => p.Name).ToList());
+        profileSelector.SetValueWithoutNotify(profiles.FindIndex(p => p.Name == ES3AutoSaveMgr.Current.settings.path));
     }
 
     public void LoadProfile()
     {
-
-
-
-
+        ES3AutoSaveMgr.Current.settings.path = profiles[profileSelector.value].Name;
+        ES3AutoSaveMgr.Current.Load();
+        LoadProfileFileNames();
     }
     public void CreateNewProfile()
     {
+        int n = 1;
+        while (File.Exists(Path.Combine(Application.persistentDataPath, $"Profile{n}Data.es3"))) n++;
 
-
-
-
+        ES3AutoSaveMgr.Current.settings.path = $"Profile{n}Data.es3";
+        ES3AutoSaveMgr.Current.Save();
+        LoadProfileFileNames();
     }
     public void CopyProfile()
     {
@@ -69,15 +75,16 @@ public class ProfileController : MonoBehaviour
 
         string filePath = Path.Combine(Application.persistentDataPath, ES3AutoSaveMgr.Current.settings.path);
 
+        int n = 1;
+        while (File.Exists(Path.Combine(Application.persistentDataPath, $"Profile{n}Data.es3"))) n++;
 
+        File.Copy(filePath, Path.Combine(Application.persistentDataPath, $"Profile{n}Data.es3"));
+        LoadProfileFileNames();
     }
     public void SaveProfile()
     {
-
-
-
-
-
+        ES3AutoSaveMgr.Current.Save();
+        LoadProfileFileNames();
     }
     /// <summary>
     /// Returns false with a message when a file named newName already exists; the check compares
@@ -103,9 +110,10 @@ public class ProfileController : MonoBehaviour
         FileInfo currentFile = new(filePath);
 
         filePath = Path.Combine(Application.persistentDataPath, newName);
-        // MoveTo throws if the current autosave file does not exist, and the autosave path still
-        // points to the old name afterwards.
+        // MoveTo throws if the current autosave file does not exist.
         currentFile.MoveTo(filePath);
+        ES3AutoSaveMgr.Current.settings.path = newName;
+        LoadProfileFileNames();
 
         Message = "Success";
         return true;
@@ -115,9 +123,15 @@ public class ProfileController : MonoBehaviour
 
     public void DeleteProfile()
     {
+        File.Delete(Path.Combine(Application.persistentDataPath, ES3AutoSaveMgr.Current.settings.path));
+        LoadProfileFileNames();
 
-
-
+        // Another profile becomes current; with none left LoadProfileFileNames set the default.
+        if (profiles.Count > 0)
+        {
+            ES3AutoSaveMgr.Current.settings.path = profiles[0].Name;
+            ES3AutoSaveMgr.Current.Load();
+        }
     }
 
 
