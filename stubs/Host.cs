@@ -83,9 +83,10 @@ namespace QuareroHost
 
         public static void Quit() => Engine.Quit();
 
+        /// <summary>Stops what ran before, as leaving play mode does: OnApplicationQuit, then unload.</summary>
         public static void Reset()
         {
-            Engine.Clear();
+            Engine.Quit();
             RawInput.Reset();
             Input.held.Clear();
             Input.downThisFrame.Clear();
