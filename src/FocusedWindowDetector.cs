@@ -39,6 +39,7 @@ public class FocusedWindowDetector : MonoBehaviour
         {
             previousWindowHandle = currentWindowHandle;
             previousWindowTitle = currentWindowTitle;
+            currentWindowName = currentWindowTitle;
             // Invoked with no null check, so at least one listener must be subscribed before the
             // first frame.
             OnFocusChanged(currentWindowTitle); // C# Action Void class, so you can pass it a variable, or multiple variables. It's like an event that everything can listen to. 

@@ -21,8 +21,7 @@ public class MainUIController : MonoBehaviour
     public static MainUIController Instance;
 
     /// <summary>
-    /// Not read by OnWindowFocusedChanged; the overlay shows whenever the title matches or this
-    /// application has focus.
+    /// When off, OnWindowFocusedChanged keeps the overlay shown whatever window has focus.
     /// </summary>
     public bool OnlyShowOverlayWhenInD4 = true;
     private Canvas canvas;
@@ -162,8 +161,8 @@ public class MainUIController : MonoBehaviour
     public void OnWindowFocusedChanged(string windowTitle)
     {
         // A matching game title or this application's own focus shows the overlay; any other
-        // window hides it.
-        if (windowTitle.Contains("Diablo IV"))
+        // window hides it, unless OnlyShowOverlayWhenInD4 is off.
+        if (!OnlyShowOverlayWhenInD4 || windowTitle.Contains("Diablo IV"))
         {
             ToggleAllUI(true);
         }
