@@ -378,6 +378,7 @@ public class QuareroScene
         Window.minSize = new Vector2(200, 150);
         Window.maxSize = new Vector2(800, 600);
         go.Add<BoxCollider2DFitter>();
+        go.GetComponent<BoxCollider2D>().size = new Vector2(400, 300);
         GameObject bar = UI("TitleBar", go.transform, 400, 30, 0, 135);
         bar.Add<BoxCollider2D>().size = new Vector2(400, 30);
         bar.Add<MoveWindow>();
@@ -392,10 +393,12 @@ public class QuareroScene
 
     void Handle(string name, Vector2 at, float width, float height, WindowsCursor cursor, Vector2 pivot, bool invertX, bool invertY, Texture2D texture)
     {
-        GameObject go = UI(name, Window.transform, width, height, at.x, at.y);
+        // An edge handle stretches along its edge in the prefab: its sizeDelta is the 10 it reaches
+        // past the window, and its fitter fits it to the window. A corner fits to itself.
+        GameObject go = UI(name, Window.transform, 10, 10, at.x, at.y);
         go.Add<BoxCollider2D>().size = new Vector2(width, height);
         var fitter = go.Add<BoxCollider2DFitter>();
-        fitter.ParentRect = Window.Rect;
+        if (width != height) fitter.ParentRect = Window.Rect;
         fitter.isVertical = height > width;
         fitter.isInvert = invertX || invertY;
         var handle = go.Add<ExpandWindow>();

@@ -68,7 +68,7 @@ public class BoxCollider2DFitter : MonoBehaviour
             }
 
             //We Want To Define Our Preferred Size To Be Y From Self Rect, X From Both Self and Parent
-            boxCollider2D.size = new Vector2(ParentRect.sizeDelta.x, Rect.sizeDelta.y);
+            boxCollider2D.size = new Vector2(ParentRect.sizeDelta.x + Rect.sizeDelta.x, Rect.sizeDelta.y);
 
             //We Want To Define Our Offset To Favor Our Y Size, Offset Should Define Through Center Of Both Width's
             //Check Invert Y

@@ -162,9 +162,12 @@ namespace UnityEngine
         public Vector3 lossyScale => parentValue == null ? localScale : Vector3.Scale(parentValue.lossyScale, localScale);
         public Vector3 position
         {
-            get => parentValue == null ? localPosition : parentValue.TransformPoint(localPosition);
-            set => localPosition = parentValue == null ? value : parentValue.InverseTransformPoint(value);
+            get => parentValue == null ? localPosition : parentValue.TransformPoint(localPosition + AnchorOffset);
+            set => localPosition = parentValue == null ? value : parentValue.InverseTransformPoint(value) - AnchorOffset;
         }
+        /// <summary>A rect's anchors are at its parent rect's centre, which its parent's pivot may move off.</summary>
+        Vector3 AnchorOffset => this is RectTransform && parentValue is RectTransform p
+            ? Vector3.Scale(new Vector3(0.5f - p.pivot.x, 0.5f - p.pivot.y), p.sizeDelta) : Vector3.zero;
         public Vector3 TransformPoint(Vector3 p) => position + Vector3.Scale(lossyScale, p);
         public Vector3 InverseTransformPoint(Vector3 p)
         {
