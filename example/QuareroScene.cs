@@ -300,6 +300,7 @@ public class QuareroScene
         ComponentPanel.abilityFormatter = Button("FormatterButton", ComponentsPanel.transform, "Formatters");
         ComponentPanel.subPanel = UI("AbilityList", ComponentsPanel.transform, 800, 200);
         ComponentPanel.addAbilityButton = Button("AddAbilityButton", ComponentPanel.subPanel.transform, "Add Ability");
+        ComponentPanel.maxAbilities = 10;
         AbilityBuilder = Builder("AbilityBuilder", ComponentBuilder.ComponentType.Ability, AbilityInspectorPrefab, "Abilities", "Ability");
         FormatterBuilder = Builder("FormatterBuilder", ComponentBuilder.ComponentType.Formatter, FormatterInspectorPrefab, "Formatters", "Formatter");
 

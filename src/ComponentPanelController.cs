@@ -13,9 +13,9 @@ public class ComponentPanelController : MonoBehaviour
     public Button addAbilityButton;
 
     /// <summary>
-    /// Never assigned here, so it stays 0 unless set elsewhere.
+    /// Set in the scene. An ability is added only while the new count stays below it.
     /// </summary>
-    private int maxAbilities;
+    public int maxAbilities;
 
 
     //FORMATTER

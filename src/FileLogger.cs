@@ -114,9 +114,8 @@ public class FileLogger
 
             if (logOptions.format == FileLogOptions.TimeFormat.AmPm)
             {
-                // "hh" gives a 12-hour clock with no AM/PM marker, so 1 PM and 1 AM both print as
-                // 01.
-                format                  = time.ToString("hh:mm:ss");
+                // A 12-hour clock with its AM/PM marker, so 1 PM and 1 AM differ.
+                format                  = time.ToString("hh:mm:ss tt");
             }
             else
             {
