@@ -146,9 +146,9 @@ public class ImageReplicator : MonoBehaviour
             byte red = buffer[bufferIndex + 2];
             byte alpha = buffer[bufferIndex + 3];
 
-            // Bitmap rows start at the top, while Texture2D rows start at the bottom, so the
-            // texture is filled in the opposite vertical order from the bitmap.
-            pixels[pixelIndex] = new Color32(red, green, blue, alpha);
+            // Bitmap rows start at the top, while Texture2D rows start at the bottom, so each
+            // bitmap row goes to the mirrored texture row.
+            pixels[(height - 1 - pixelIndex / width) * width + pixelIndex % width] = new Color32(red, green, blue, alpha);
 
             bufferIndex += 4;
             pixelIndex++;
