@@ -319,8 +319,8 @@ public class QuareroScene
     ComponentBuilder Builder(string name, ComponentBuilder.ComponentType type, GameObject prefab, string header, string creation)
     {
         GameObject go = UI(name, ComponentsPanel.transform, 800, 100);
-        Button hideShow = Button("HeaderButton", go.transform);
-        Button create = Button("CreationButton", go.transform);
+        Button hideShow = Button("HeaderButton", go.transform, header);
+        Button create = Button("CreationButton", go.transform, "Create " + creation);
         return go.Add<ComponentBuilder>().Set("hideShowButton", hideShow).Set("creationButton", create)
             .Set("HeaderText", hideShow.GetComponentInChildren<TextMeshProUGUI>()).Set("SubText", Label("SubText", hideShow.transform))
             .Set("CreationText", create.GetComponentInChildren<TextMeshProUGUI>())
