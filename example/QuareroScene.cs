@@ -386,12 +386,12 @@ public class QuareroScene
         bar.Add<BoxCollider2D>().size = new Vector2(400, 30);
         bar.Add<MoveWindow>();
         var arrow = new Texture2D(16, 16);
-        Handle("Top", new Vector2(0, 150), 400, 10, WindowsCursor.DoublePointedArrowPointingNorthAndSouth, new Vector2(0.5f, 0), false, false, arrow);
-        Handle("Bottom", new Vector2(0, -150), 400, 10, WindowsCursor.DoublePointedArrowPointingNorthAndSouth, new Vector2(0.5f, 1), false, true, arrow);
+        Handle("Top", new Vector2(0, 150), 400, 10, WindowsCursor.DoublePointedArrowPointingNorthAndSouth, new Vector2(0.5f, 0), false, true, arrow);
+        Handle("Bottom", new Vector2(0, -150), 400, 10, WindowsCursor.DoublePointedArrowPointingNorthAndSouth, new Vector2(0.5f, 1), false, false, arrow);
         Handle("Right", new Vector2(200, 0), 10, 300, WindowsCursor.DoublePointedArrowPointingWestAndEast, new Vector2(0, 0.5f), false, false, arrow);
         Handle("Left", new Vector2(-200, 0), 10, 300, WindowsCursor.DoublePointedArrowPointingWestAndEast, new Vector2(1, 0.5f), true, false, arrow);
-        Handle("BottomRight", new Vector2(200, -150), 10, 10, WindowsCursor.DoublePointedArrowPointingNorthwestAndSoutheast, new Vector2(0, 1), false, true, arrow);
-        Handle("TopRight", new Vector2(200, 150), 10, 10, WindowsCursor.DoublePointedArrowPointingNortheastAndSouthwest, new Vector2(0, 0), false, false, arrow);
+        Handle("BottomRight", new Vector2(200, -150), 10, 10, WindowsCursor.DoublePointedArrowPointingNorthwestAndSoutheast, new Vector2(0, 1), false, false, arrow);
+        Handle("TopRight", new Vector2(200, 150), 10, 10, WindowsCursor.DoublePointedArrowPointingNortheastAndSouthwest, new Vector2(0, 0), false, true, arrow);
     }
 
     void Handle(string name, Vector2 at, float width, float height, WindowsCursor cursor, Vector2 pivot, bool invertX, bool invertY, Texture2D texture)
@@ -403,7 +403,7 @@ public class QuareroScene
         var fitter = go.Add<BoxCollider2DFitter>();
         if (width != height) fitter.ParentRect = Window.Rect;
         fitter.isVertical = height > width;
-        fitter.isInvert = invertX || invertY;
+        fitter.isInvert = at.x < 0 || at.y < 0;
         var handle = go.Add<ExpandWindow>();
         handle.cursorOverride = cursor;
         handle.cursorTexture = texture;

@@ -155,7 +155,7 @@ public class ExpandWindow : WindowChildComponentBase, IPointerDownHandler, IDrag
         }
 
         //Change My Size By My Desired Direction
-        sizeDelta += new Vector2(dir.x * moveDirection.x, dir.y * moveDirection.y);
+        sizeDelta += new Vector2(dir.x * moveDirection.x, -dir.y * moveDirection.y);
 
         //Make Sure My Size Remains In MIN and MAX Boundaries
         sizeDelta = new Vector2(Mathf.Clamp(sizeDelta.x, parent.minSize.x, parent.maxSize.x), Mathf.Clamp(sizeDelta.y, parent.minSize.y, parent.maxSize.y));
