@@ -140,9 +140,11 @@ public class QuareroScene
         image.rect = (RectTransform)go.transform;
         image.boxCollider = go.GetComponent<BoxCollider2D>();
         image.boxCollider.size = new Vector2(50, 50);
+        image.boxCollider.enabled = false;
         image.group = go.GetComponent<CanvasGroup>();
         image.image = go.GetComponent<Image>();
         image.Set("outline", go.GetComponent<Outline>());
+        go.GetComponent<Outline>().enabled = false;
         return image;
     }
 
@@ -156,7 +158,8 @@ public class QuareroScene
         grid.boxCollider = go.GetComponent<BoxCollider2D>();
         grid.group = go.GetComponent<CanvasGroup>();
         grid.Set("outline", go.GetComponent<Outline>()).Set("layoutGroup", layoutGroup).Set("layoutElement", layoutElement);
-        grid.backgroundEditOnly = UI("Background", go.transform, 50, 50).Add<Image>();
+        go.GetComponent<Outline>().enabled = false;
+        grid.backgroundEditOnly = go.Add<Image>();
         return grid;
     }
 

@@ -133,10 +133,10 @@ public class GridFormatterOverride : QuareroUIBase
     }
     protected override void Start() 
     {
-        base.Start();
         // The child list is rebuilt from the hierarchy at start, replacing anything serialized.
         children = GetComponentsInChildren<RMImage>().ToList();
         ExitEditMode();
+        base.Start();
         layoutGroup             = GetComponent<GridLayoutGroup>();
         layoutElement.minHeight = 50;
         layoutElement.minWidth  = 50;
