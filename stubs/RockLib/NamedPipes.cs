@@ -294,12 +294,18 @@ namespace RockLib.Messaging.NamedPipes
             frame[3] = (byte)(payload.Length >> 24);
             Buffer.BlockCopy(payload, 0, frame, 4, payload.Length);
 
-            using (var client = new NamedPipeClientStream(_settings.ServerName, _pipeName, PipeDirection.Out, PipeOptions.Asynchronous))
+            // Blocking calls on a pool thread: on Mono an asynchronous connect now and then never
+            // completes.
+            await Task.Run(() =>
             {
-                await client.ConnectAsync(_settings.ConnectTimeoutMilliseconds, cancel).ConfigureAwait(false);
-                await client.WriteAsync(frame, 0, frame.Length, cancel).ConfigureAwait(false);
-                await client.FlushAsync(cancel).ConfigureAwait(false);
-            }
+                using (var client = new NamedPipeClientStream(_settings.ServerName, _pipeName, PipeDirection.Out))
+                {
+                    client.Connect(_settings.ConnectTimeoutMilliseconds);
+                    cancel.ThrowIfCancellationRequested();
+                    client.Write(frame, 0, frame.Length);
+                    client.Flush();
+                }
+            }, cancel).ConfigureAwait(false);
         }
     }
 }
