@@ -62,10 +62,7 @@ public class ProfileController : MonoBehaviour
     }
     public void CreateNewProfile()
     {
-        int n = 1;
-        while (File.Exists(Path.Combine(Application.persistentDataPath, $"Profile{n}Data.es3"))) n++;
-
-        ES3AutoSaveMgr.Current.settings.path = $"Profile{n}Data.es3";
+        ES3AutoSaveMgr.Current.settings.path = FreeProfileName();
         ES3AutoSaveMgr.Current.Save();
         LoadProfileFileNames();
     }
@@ -75,11 +72,15 @@ public class ProfileController : MonoBehaviour
 
         string filePath = Path.Combine(Application.persistentDataPath, ES3AutoSaveMgr.Current.settings.path);
 
+        File.Copy(filePath, Path.Combine(Application.persistentDataPath, FreeProfileName()));
+        LoadProfileFileNames();
+    }
+    //The Lowest Free "Profile<N>Data.es3"
+    private string FreeProfileName()
+    {
         int n = 1;
         while (File.Exists(Path.Combine(Application.persistentDataPath, $"Profile{n}Data.es3"))) n++;
-
-        File.Copy(filePath, Path.Combine(Application.persistentDataPath, $"Profile{n}Data.es3"));
-        LoadProfileFileNames();
+        return $"Profile{n}Data.es3";
     }
     public void SaveProfile()
     {
