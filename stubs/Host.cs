@@ -55,10 +55,8 @@ namespace QuareroHost
         {
             Time.deltaTime = deltaTime;
             Time.time += deltaTime;
-            Time.frameCount++;
             Engine.Frame();
             Input.downThisFrame.Clear();
-            Input.upThisFrame.Clear();
         }
 
         public static void Frames(int count)
@@ -88,13 +86,10 @@ namespace QuareroHost
         {
             Engine.Quit();
             RawInput.Reset();
-            Input.held.Clear();
             Input.downThisFrame.Clear();
-            Input.upThisFrame.Clear();
             Input.mousePosition = Vector3.zero;
             Time.time = 0;
             Time.deltaTime = 0;
-            Time.frameCount = 0;
             Application.quitRequested = false;
             Application.isFocused = true;
             Application.targetFrameRate = -1;
@@ -159,7 +154,6 @@ namespace QuareroHost
 
         public static void MouseDown(int button = 0)
         {
-            Input.held.Add(KeyCode.Mouse0 + button);
             Input.downThisFrame.Add(KeyCode.Mouse0 + button);
             GameObject hit = Raycast();
             pressed[button] = hit;
@@ -169,8 +163,6 @@ namespace QuareroHost
 
         public static void MouseUp(int button = 0)
         {
-            Input.held.Remove(KeyCode.Mouse0 + button);
-            Input.upThisFrame.Add(KeyCode.Mouse0 + button);
             pressed.TryGetValue(button, out GameObject press);
             pressed.Remove(button);
             Execute<IPointerUpHandler>(press, h => h.OnPointerUp(Pointer(button)));

@@ -210,8 +210,7 @@ namespace RockLib.Messaging.NamedPipes
         }
 
         /// <summary>
-        /// A received message. Acknowledging it marks it handled; the pipe is one-way, so nothing is
-        /// sent back and an unacknowledged message is simply dropped.
+        /// A received message. The pipe is one-way, so acknowledging it sends nothing back.
         /// </summary>
         internal sealed class NamedPipeReceiverMessage : IReceiverMessage
         {
@@ -219,14 +218,7 @@ namespace RockLib.Messaging.NamedPipes
 
             public string StringPayload { get; }
 
-            /// <summary>Whether AcknowledgeAsync has been called.</summary>
-            internal bool Handled { get; private set; }
-
-            public Task AcknowledgeAsync(CancellationToken cancellationToken = default)
-            {
-                Handled = true;
-                return Task.CompletedTask;
-            }
+            public Task AcknowledgeAsync(CancellationToken cancellationToken = default) => Task.CompletedTask;
         }
     }
 

@@ -51,8 +51,6 @@ namespace UnityEngine
             {
                 cr.sizeDelta = sr.sizeDelta;
                 cr.pivot = sr.pivot;
-                cr.anchorMin = sr.anchorMin;
-                cr.anchorMax = sr.anchorMax;
             }
             foreach (Component c in source.components.Where(c => !(c is Transform)))
             {

@@ -28,10 +28,8 @@ namespace UnityEngine
 
         /// <summary>Queued: the object goes at the end of the frame, as in Unity.</summary>
         public static void Destroy(Object obj) => Engine.Destroy(obj, false);
-        public static void DestroyImmediate(Object obj) => Engine.Destroy(obj, true);
         public static T Instantiate<T>(T original) where T : Object => Clone.Instantiate(original, null);
         public static T Instantiate<T>(T original, Transform parent) where T : Object => Clone.Instantiate(original, parent);
-        public static T FindObjectOfType<T>() where T : Object => Engine.Live().SelectMany(g => g.components).OfType<T>().FirstOrDefault();
     }
 
     public sealed class GameObject : Object
@@ -154,7 +152,6 @@ namespace UnityEngine
         public Vector3 localPosition;
         public Vector3 localScale = Vector3.one;
         public Quaternion rotation { get => Quaternion.identity; set { } }
-        public Quaternion localRotation { get => Quaternion.identity; set { } }
 
         public Transform parent { get => parentValue; set => SetParent(value); }
         public int childCount => children.Count;
@@ -201,7 +198,6 @@ namespace UnityEngine
             parentValue.children.Insert(Mathf.Clamp(index, 0, parentValue.children.Count), this);
         }
         public void SetAsLastSibling() => SetSiblingIndex(int.MaxValue);
-        public void SetAsFirstSibling() => SetSiblingIndex(0);
         public Transform Find(string n) => children.FirstOrDefault(c => c.name == n);
         public IEnumerator GetEnumerator() => children.ToList().GetEnumerator();
     }
@@ -214,8 +210,6 @@ namespace UnityEngine
     {
         public Vector2 sizeDelta;
         public Vector2 pivot = new Vector2(0.5f, 0.5f);
-        public Vector2 anchorMin = new Vector2(0.5f, 0.5f);
-        public Vector2 anchorMax = new Vector2(0.5f, 0.5f);
         public Vector2 anchoredPosition
         {
             get => new Vector2(localPosition.x, localPosition.y);

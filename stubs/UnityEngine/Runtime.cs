@@ -15,23 +15,15 @@ namespace UnityEngine
     {
         public static float time { get; internal set; }
         public static float deltaTime { get; internal set; }
-        public static int frameCount { get; internal set; }
     }
 
     public enum KeyCode { None = 0, Backspace = 8, Tab = 9, Return = 13, Escape = 27, Space = 32, Delete = 127, Mouse0 = 323, Mouse1 = 324, Mouse2 = 325 }
 
     public static class Input
     {
-        internal static readonly HashSet<KeyCode> held = new HashSet<KeyCode>();
         internal static readonly HashSet<KeyCode> downThisFrame = new HashSet<KeyCode>();
-        internal static readonly HashSet<KeyCode> upThisFrame = new HashSet<KeyCode>();
         public static Vector3 mousePosition { get; internal set; }
-        public static bool GetKey(KeyCode key) => held.Contains(key);
         public static bool GetKeyDown(KeyCode key) => downThisFrame.Contains(key);
-        public static bool GetKeyUp(KeyCode key) => upThisFrame.Contains(key);
-        public static bool GetMouseButton(int button) => GetKey(KeyCode.Mouse0 + button);
-        public static bool GetMouseButtonDown(int button) => GetKeyDown(KeyCode.Mouse0 + button);
-        public static bool GetMouseButtonUp(int button) => GetKeyUp(KeyCode.Mouse0 + button);
     }
 
     public struct RefreshRate
@@ -66,7 +58,6 @@ namespace UnityEngine
         internal static bool quitRequested;
         public static int targetFrameRate { get; set; } = -1;
         public static bool isFocused { get; internal set; } = true;
-        public static bool isPlaying => true;
         /// <summary>As in Unity's Linux player: the folder beside the executable.</summary>
         public static string dataPath => dataPathValue ??
             Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Path.GetFileNameWithoutExtension(System.Reflection.Assembly.GetEntryAssembly()?.Location ?? productName) + "_Data");
@@ -95,7 +86,6 @@ namespace UnityEngine
             if (echo) Console.WriteLine(text);
         }
         public static void Log(object message) => Write(message?.ToString() ?? "Null");
-        public static void LogWarning(object message) => Write(message?.ToString() ?? "Null");
         public static void LogError(object message) => Write(message?.ToString() ?? "Null");
         public static void LogException(Exception e)
         {
@@ -118,7 +108,6 @@ namespace UnityEngine
         static Camera mainCamera;
         public static Camera main => mainCamera ?? (mainCamera = new Camera());
         public Vector3 ScreenToWorldPoint(Vector3 position) => position;
-        public Vector3 WorldToScreenPoint(Vector3 position) => position;
     }
 
     public class Collider2D : Behaviour
@@ -177,7 +166,6 @@ namespace UnityEngine
         public void SetPixels32(Color32[] colors) => pixels = (Color32[])colors.Clone();
         public Color32[] GetPixels32() => (Color32[])pixels.Clone();
         public Color GetPixel(int x, int y) => pixels[y * width + x];
-        public void SetPixel(int x, int y, Color color) => pixels[y * width + x] = color;
         public void Apply() { }
         internal void Resize(int w, int h) { width = w; height = h; pixels = new Color32[w * h]; }
     }
@@ -224,18 +212,13 @@ namespace UnityEngine
         }
     }
 
-    public enum RenderMode { ScreenSpaceOverlay, ScreenSpaceCamera, WorldSpace }
-
     public class Canvas : Behaviour
     {
         public Camera worldCamera;
-        public RenderMode renderMode;
     }
 
     public class CanvasGroup : Behaviour
     {
         public float alpha = 1f;
-        public bool interactable = true;
-        public bool blocksRaycasts = true;
     }
 }

@@ -27,7 +27,6 @@ namespace TMPro
             get => textValue;
             set { value = value ?? ""; if (textValue == value) return; textValue = value; onValueChanged.Invoke(value); }
         }
-        public void SetTextWithoutNotify(string value) => textValue = value ?? "";
     }
 
     public class TMP_Dropdown : Selectable
@@ -49,6 +48,5 @@ namespace TMPro
         public void SetValueWithoutNotify(int input) => valueField = Mathf.Clamp(input, 0, Math.Max(0, options.Count - 1));
         public void ClearOptions() { options.Clear(); valueField = 0; }
         public void AddOptions(List<string> names) { foreach (string n in names) options.Add(new OptionData(n)); }
-        public void RefreshShownValue() { }
     }
 }

@@ -16,7 +16,6 @@ namespace UnityEngine.EventSystems
         public Vector2 position;
         public Vector2 delta;
         public Camera pressEventCamera;
-        public GameObject pointerPress;
     }
 
     public interface IEventSystemHandler { }
@@ -35,7 +34,6 @@ namespace UnityEngine.UI
     public class Graphic : UIBehaviour
     {
         public Color color = Color.white;
-        public bool raycastTarget = true;
     }
 
     public class Image : Graphic
@@ -43,15 +41,7 @@ namespace UnityEngine.UI
         public Sprite sprite;
     }
 
-    public class Text : Graphic
-    {
-        public string text = "";
-    }
-
-    public class Outline : UIBehaviour
-    {
-        public Color effectColor = Color.black;
-    }
+    public class Outline : UIBehaviour { }
 
     public class Selectable : UIBehaviour, IPointerClickHandler
     {
@@ -81,7 +71,6 @@ namespace UnityEngine.UI
             get => isOnValue;
             set { if (isOnValue == value) return; isOnValue = value; onValueChanged.Invoke(value); }
         }
-        public void SetIsOnWithoutNotify(bool value) => isOnValue = value;
         public override void OnPointerClick(PointerEventData eventData)
         {
             if (eventData.button == PointerEventData.InputButton.Left && interactable && isActiveAndEnabled) isOn = !isOn;
@@ -98,7 +87,6 @@ namespace UnityEngine.UI
         public float maxValue { get => maxValueField; set { maxValueField = value; Set(valueField); } }
         public bool wholeNumbers { get => wholeNumbersField; set { wholeNumbersField = value; Set(valueField); } }
         public float value { get => valueField; set => Set(value); }
-        public void SetValueWithoutNotify(float input) => valueField = Clamp(input);
         float Clamp(float input)
         {
             float v = Mathf.Clamp(input, minValueField, maxValueField);
@@ -128,7 +116,7 @@ namespace UnityEngine.UI
 
     public class LayoutElement : UIBehaviour
     {
-        public float minWidth = -1, minHeight = -1, preferredWidth = -1, preferredHeight = -1;
+        public float minWidth = -1, minHeight = -1;
     }
 
     public class CanvasScaler : UIBehaviour { }
