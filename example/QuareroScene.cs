@@ -389,24 +389,27 @@ public class QuareroScene
         bar.Add<BoxCollider2D>().size = new Vector2(400, 30);
         bar.Add<MoveWindow>();
         var arrow = new Texture2D(16, 16);
-        Handle("Top", new Vector2(0, 150), 400, 10, WindowsCursor.DoublePointedArrowPointingNorthAndSouth, new Vector2(0.5f, 0), false, true, arrow);
-        Handle("Bottom", new Vector2(0, -150), 400, 10, WindowsCursor.DoublePointedArrowPointingNorthAndSouth, new Vector2(0.5f, 1), false, false, arrow);
-        Handle("Right", new Vector2(200, 0), 10, 300, WindowsCursor.DoublePointedArrowPointingWestAndEast, new Vector2(0, 0.5f), false, false, arrow);
-        Handle("Left", new Vector2(-200, 0), 10, 300, WindowsCursor.DoublePointedArrowPointingWestAndEast, new Vector2(1, 0.5f), true, false, arrow);
-        Handle("BottomRight", new Vector2(200, -150), 10, 10, WindowsCursor.DoublePointedArrowPointingNorthwestAndSoutheast, new Vector2(0, 1), false, false, arrow);
-        Handle("TopRight", new Vector2(200, 150), 10, 10, WindowsCursor.DoublePointedArrowPointingNortheastAndSouthwest, new Vector2(0, 0), false, true, arrow);
+        Handle("Top", new Vector2(0, 1), new Vector2(1, 1), 400, 10, WindowsCursor.DoublePointedArrowPointingNorthAndSouth, new Vector2(0.5f, 0), false, true, arrow);
+        Handle("Bottom", new Vector2(0, 0), new Vector2(1, 0), 400, 10, WindowsCursor.DoublePointedArrowPointingNorthAndSouth, new Vector2(0.5f, 1), false, false, arrow);
+        Handle("Right", new Vector2(1, 0), new Vector2(1, 1), 10, 300, WindowsCursor.DoublePointedArrowPointingWestAndEast, new Vector2(0, 0.5f), false, false, arrow);
+        Handle("Left", new Vector2(0, 0), new Vector2(0, 1), 10, 300, WindowsCursor.DoublePointedArrowPointingWestAndEast, new Vector2(1, 0.5f), true, false, arrow);
+        Handle("BottomRight", new Vector2(1, 0), new Vector2(1, 0), 10, 10, WindowsCursor.DoublePointedArrowPointingNorthwestAndSoutheast, new Vector2(0, 1), false, false, arrow);
+        Handle("TopRight", new Vector2(1, 1), new Vector2(1, 1), 10, 10, WindowsCursor.DoublePointedArrowPointingNortheastAndSouthwest, new Vector2(0, 0), false, true, arrow);
     }
 
-    void Handle(string name, Vector2 at, float width, float height, WindowsCursor cursor, Vector2 pivot, bool invertX, bool invertY, Texture2D texture)
+    void Handle(string name, Vector2 anchorMin, Vector2 anchorMax, float width, float height, WindowsCursor cursor, Vector2 pivot, bool invertX, bool invertY, Texture2D texture)
     {
-        // An edge handle stretches along its edge in the prefab: its sizeDelta is the 10 it reaches
-        // past the window, and its fitter fits it to the window. A corner fits to itself.
-        GameObject go = UI(name, Window.transform, 10, 10, at.x, at.y);
+        // Each handle is anchored to its edge or corner, as in the prefab. An edge handle stretches
+        // along its edge: its sizeDelta is the 10 it reaches past the window, and its fitter fits it
+        // to the window. A corner fits to itself.
+        GameObject go = UI(name, Window.transform, 10, 10);
+        ((RectTransform)go.transform).anchorMin = anchorMin;
+        ((RectTransform)go.transform).anchorMax = anchorMax;
         go.Add<BoxCollider2D>().size = new Vector2(width, height);
         var fitter = go.Add<BoxCollider2DFitter>();
         if (width != height) fitter.ParentRect = Window.Rect;
         fitter.isVertical = height > width;
-        fitter.isInvert = at.x < 0 || at.y < 0;
+        fitter.isInvert = anchorMax.x == 0 || anchorMax.y == 0;
         var handle = go.Add<ExpandWindow>();
         handle.cursorOverride = cursor;
         handle.cursorTexture = texture;

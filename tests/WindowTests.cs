@@ -88,6 +88,11 @@ public class WindowTests : SceneTest
             Assert.Equal(size, Collider(Part(name)).size);
             Assert.Equal(offset, Collider(Part(name)).offset);
         }
+        // The handles stay on the new edges, and the bottom edge as it is now resizes again.
+        foreach (var (name, side) in new[] { ("Top", Vector2.up), ("Bottom", -Vector2.up), ("Left", -Vector2.right), ("BottomRight", new Vector2(1, -1)) })
+            Assert.Equal(Centre + new Vector3(side.x * 200, side.y * 170), Part(name).position);
+        Drag(new Vector3(1460, 147), 0, -40);
+        Assert.Equal(new Vector2(400, 380), Size);
         NoScriptThrew();
     }
 

@@ -162,9 +162,12 @@ namespace UnityEngine
             get => parentValue == null ? localPosition : parentValue.TransformPoint(localPosition + AnchorOffset);
             set => localPosition = parentValue == null ? value : parentValue.InverseTransformPoint(value) - AnchorOffset;
         }
-        /// <summary>A rect's anchors are at its parent rect's centre, which its parent's pivot may move off.</summary>
-        Vector3 AnchorOffset => this is RectTransform && parentValue is RectTransform p
-            ? Vector3.Scale(new Vector3(0.5f - p.pivot.x, 0.5f - p.pivot.y), p.sizeDelta) : Vector3.zero;
+        /// <summary>
+        /// A rect is placed from the point its anchors give in its parent's rect (between anchorMin
+        /// and anchorMax by its pivot), measured from the parent's pivot.
+        /// </summary>
+        Vector3 AnchorOffset => this is RectTransform r && parentValue is RectTransform p
+            ? Vector3.Scale(r.anchorMin + (r.anchorMax - r.anchorMin) * r.pivot - p.pivot, p.sizeDelta) : Vector3.zero;
         public Vector3 TransformPoint(Vector3 p) => position + Vector3.Scale(lossyScale, p);
         public Vector3 InverseTransformPoint(Vector3 p)
         {
@@ -203,13 +206,14 @@ namespace UnityEngine
     }
 
     /// <summary>
-    /// Plain: anchors at the centre, so localPosition is anchoredPosition and rect is sizeDelta
-    /// around the pivot.
+    /// Plain: localPosition is anchoredPosition, from the anchors' point (the parent's centre by
+    /// default), and rect is sizeDelta around the pivot.
     /// </summary>
     public sealed class RectTransform : Transform
     {
         public Vector2 sizeDelta;
         public Vector2 pivot = new Vector2(0.5f, 0.5f);
+        public Vector2 anchorMin = new Vector2(0.5f, 0.5f), anchorMax = new Vector2(0.5f, 0.5f);
         public Vector2 anchoredPosition
         {
             get => new Vector2(localPosition.x, localPosition.y);
