@@ -244,6 +244,7 @@ public class GridFormatterOverride : QuareroUIBase
             layoutGroup.startAxis               = GridLayoutGroup.Axis.Horizontal;
 
         }
+        axis                                    = isVert ? Axis.Vertical : Axis.Horizontal;
     }
     public bool GetAxis()
     {
@@ -263,6 +264,7 @@ public class GridFormatterOverride : QuareroUIBase
         // count, so the flexible option can never be chosen here.
         constraint          = Mathf.Clamp(constraint, 1, 2);
         this.layoutGroup.constraint = (GridLayoutGroup.Constraint)(constraint);
+        this.constraint     = (Constraint)(constraint - 1);
     }
     public void RemoveAllFromGrid()
     {

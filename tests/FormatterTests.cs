@@ -92,6 +92,20 @@ public class FormatterTests : SceneTest
         NoScriptThrew();
     }
 
+    [Fact]
+    public void AnImageLeavingTheGridKeepsTheChosenAxisAndLock()
+    {
+        var ui = CreateFormatter(Scene);
+        var grid = GridOf(ui);
+        ui.isVertButton.onClick.Invoke();
+        ui.ColumnLockButton.onClick.Invoke();
+        grid.AddImageToGrid(Scene.Image);
+        grid.RemoveImageFromGrid(Scene.Image);
+        var group = grid.GetComponent<GridLayoutGroup>();
+        Assert.Equal((GridLayoutGroup.Axis.Vertical, GridLayoutGroup.Constraint.FixedRowCount), (group.startAxis, group.constraint));
+        NoScriptThrew();
+    }
+
     [Theory]
     [InlineData("elementSizeInput", "elementSize", 0)]
     [InlineData("elementSpacingXInput", "elementSpacingX", 1)]
