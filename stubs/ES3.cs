@@ -1,6 +1,7 @@
 // Replacement for Easy Save 3's auto-save manager: Current is the scene's manager, settings.path
 // is relative to Application.persistentDataPath; Save writes each scene object's active state,
-// position and size by its place in the hierarchy, Load reads them back into the scene.
+// position and size by its place in the hierarchy, Load reads them back into the scene (first as the
+// manager wakes).
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
@@ -17,9 +18,11 @@ public class ES3AutoSaveMgr : MonoBehaviour
     public static ES3AutoSaveMgr Current;
     public ES3Settings settings = new ES3Settings();
 
+    /// <summary>Loads the file as the scene wakes, the real manager's default load event.</summary>
     void Awake()
     {
         Current = this;
+        Load();
     }
 
     string FullPath => Path.Combine(Application.persistentDataPath, settings.path);
@@ -51,7 +54,9 @@ public class ES3AutoSaveMgr : MonoBehaviour
             if (f.Length != 7 || !scene.TryGetValue(f[0], out Transform t)) continue;
             t.localPosition = new Vector3(P(f[2]), P(f[3]), P(f[4]));
             if (t is RectTransform rt) rt.sizeDelta = new Vector2(P(f[5]), P(f[6]));
-            loaded.Add((t, f[1] == "1"));
+            // A hidden parent's children are left as the scene has them: the script that shows
+            // the parent picks them (the menu opens on its home panel).
+            if (t.parent == null || t.parent.gameObject.activeInHierarchy) loaded.Add((t, f[1] == "1"));
         }
         // Active states last: scripts woken or stopped by them see every object in place.
         foreach ((Transform t, bool active) in loaded) t.gameObject.SetActive(active);

@@ -60,6 +60,35 @@ public class ProfileTests : SceneTest
     }
 
     [Fact]
+    public void TheLayoutSavedLastIsBackAtTheNextStart()
+    {
+        EditModeTests.ToggleEdit();
+        Vector3 start = Scene.Image.transform.position;
+        Host.MoveMouse(start.x, start.y);
+        Host.MouseDown();
+        Host.MoveMouse(start.x + 100, start.y - 100);
+        Host.Frame();
+        Host.MouseUp();
+        EditModeTests.ToggleEdit();
+        Scene.MainMenu.SetActive(true);
+        Host.Frame();
+        Scene.Menu.optionsButton.onClick.Invoke();
+        Scene.Menu.quitButton.onClick.Invoke();
+        Host.Quit();
+
+        AppSettings.instance = null; // as in a new process
+        QuareroScene next = QuareroScene.Load(DataPath, PersistentPath);
+        Host.Frame();
+        Assert.Equal(start + new Vector3(100, -100), next.Image.transform.position);
+        Assert.True(next.MainMenu.activeSelf);
+        next.Menu.optionsButton.onClick.Invoke();
+        Host.Frame();
+        Assert.True(next.OptionsPanel.activeSelf);
+        Assert.Equal("Quarero UI - Options - Graphics", next.Menu.headerText.text);
+        NoScriptThrew();
+    }
+
+    [Fact]
     public void TheListIsTheFilesThereNowAndNewTakesTheLowestFreeName()
     {
         OpenProfiles();
