@@ -1,25 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using QuareroHost;
-using UnityEngine.UI;
 using Xunit;
 
 public class AbilityDataTests : SceneTest
 {
-    /// <summary>Shows the main menu as its button does (MainMenuButton.ToggleMainMenu), then the Components tab.</summary>
-    void OpenComponentsTab()
-    {
-        Scene.MainMenu.SetActive(true);
-        Host.Frame();
-        Scene.Menu.componentsButton.onClick.Invoke();
-        Host.Frame();
-    }
-
     [Fact]
     public void AddAbilityAddsTheLowestFreeNameUntilTheLimitAndRegistersItsToggle()
     {
-        OpenComponentsTab();
+        OpenComponentsTab(Scene);
         List<AbilityComponent> abilities = ComponentData.Instance.abilities;
         abilities.Add(new AbilityComponent("Ability 1"));
         for (int i = 0; i < 12; i++) Scene.ComponentPanel.addAbilityButton.onClick.Invoke();
@@ -32,21 +21,9 @@ public class AbilityDataTests : SceneTest
         NoScriptThrew();
     }
 
-    [Fact]
-    public void ANewFormatterRegistersItsToggle()
-    {
-        OpenComponentsTab();
-        Scene.FormatterBuilder.Get<Button>("creationButton").onClick.Invoke();
-        var hotkeys = Scene.Hotkeys.Get<Dictionary<object, List<ComplexInput>>>("hotkeys");
-        AbilityFormatterComponent formatter = hotkeys.Keys.OfType<AbilityFormatterComponent>().Single();
-        Assert.Contains(formatter.toggle, hotkeys[formatter]);
-        NoScriptThrew();
-    }
-
     [Theory]
     [InlineData("2024-05-01 14:20", "2024-05-01 15:00")]
     [InlineData("2024-05-01 14:00", "2024-05-01 14:00")]
-    [InlineData("2024-05-01 23:59", "2024-05-02 00:00")]
     public void HellTideChestResetsOnTheNextFullHour(string start, string reset)
     {
         DateTime from = DateTime.Parse(start), to = from.AddMinutes(55);

@@ -5,17 +5,9 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-/// <summary>Opens the Components tab of the main menu and creates inspectors as the user does.</summary>
+/// <summary>Creates inspectors as the user does.</summary>
 static class Components
 {
-    public static void Open(QuareroScene scene)
-    {
-        scene.MainMenu.SetActive(true);
-        Host.Frame();
-        scene.Menu.componentsButton.onClick.Invoke();
-        Host.Frame();
-    }
-
     public static T Create<T>(ComponentBuilder builder) where T : BaseComponentInspector
     {
         builder.Get<Button>("hideShowButton").onClick.Invoke();
@@ -34,7 +26,7 @@ static class Components
 
 public class ComponentTests : SceneTest
 {
-    public ComponentTests() => Components.Open(Scene);
+    public ComponentTests() => OpenComponentsTab(Scene);
 
     [Theory]
     [InlineData(true)]

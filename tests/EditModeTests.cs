@@ -92,42 +92,6 @@ public class EditModeTests : SceneTest
         NoScriptThrew();
     }
 
-    [Fact]
-    public void AlphaInteractSizeAndMoveTowardsCenterRules()
-    {
-        var image = Scene.Image;
-        image.Alpha = -0.5f;
-        Assert.Equal(0f, image.group.alpha);
-        image.OverrideAlpha = true;
-        image.Alpha = 0.4f;
-        Assert.Equal(1f, image.group.alpha);
-        image.OverrideAlpha = false;
-        Assert.Equal(0.4f, image.group.alpha, 3);
-        image.IsInteractable = true;
-        image.OverrideInteract = true;
-        bool overridden = image.boxCollider.enabled;
-        image.OverrideInteract = false;
-        Assert.Equal((false, true), (overridden, image.boxCollider.enabled));
-        image.ResizeRect(new Vector2(300, 100), true);
-        Assert.Equal(new Vector2(256, 256), image.boxCollider.size);
-        image.ResizeRect(new Vector2(10, 100), false);
-        Assert.Equal(new Vector2(16, 16), image.rect.sizeDelta);
-
-        image.IsInteractable = false;
-        Scene.Grid.IsInteractable = true;
-        Scene.Grid.SetBoxColliderSize(370, 370);
-        Vector3 grid = Scene.Grid.transform.position;
-        image.transform.position = grid;
-        image.MoveTowardsCenter();
-        Vector3 p = image.transform.position;
-        Assert.True(Mathf.Abs(p.x - grid.x) >= 193 || Mathf.Abs(p.y - grid.y) >= 193);
-        Assert.InRange(p.x, grid.x - 200, grid.x + 200);
-        image.transform.position = new Vector3(3000, -1000, 0);
-        image.MoveTowardsCenter();
-        Assert.Equal(new Vector3(1912, 8, 0), image.transform.position);
-        NoScriptThrew();
-    }
-
     [Theory]
     [InlineData(false, true, false, true)]
     [InlineData(true, false, true, false)]

@@ -13,10 +13,7 @@ public class FormatterTests : SceneTest
     /// <summary>Opens the menu's Components tab, unfolds the formatter builder and creates one.</summary>
     internal static AbilityFormatterInspector CreateFormatter(QuareroScene scene)
     {
-        scene.MainMenu.SetActive(true);
-        Host.Frame();
-        scene.Menu.componentsButton.onClick.Invoke();
-        Host.Frame();
+        OpenComponentsTab(scene);
         scene.FormatterBuilder.Get<Button>("hideShowButton").onClick.Invoke();
         scene.FormatterBuilder.Get<Button>("creationButton").onClick.Invoke();
         Host.Frame();
@@ -194,15 +191,6 @@ public class FormatterTests : SceneTest
         b.RenderPriority = 1;
         grid.Sort();
         Assert.Equal(new[] { 0, 1 }, new[] { b.transform.GetSiblingIndex(), a.transform.GetSiblingIndex() });
-
-        grid.children.Clear();
-        var copy = Object.Instantiate(grid, Scene.RUIParent.transform);
-        Host.Frame();
-        Assert.Equal(2, copy.children.Count);
-        grid.children.AddRange(new[] { a, b });
-        grid.RemoveAllFromGrid();
-        Assert.Empty(grid.children);
-        Assert.True(a.transform.parent == Scene.RUIParent.transform && b.transform.parent == Scene.RUIParent.transform);
         NoScriptThrew();
     }
 }

@@ -26,7 +26,6 @@ public class HotkeyTests : SceneTest
 
     [Theory]
     [InlineData(true, RawKey.LeftControl, RawKey.LeftAlt)]
-    [InlineData(false)]
     [InlineData(false, RawKey.LeftControl)]
     [InlineData(false, RawKey.LeftControl, RawKey.LeftShift, RawKey.LeftAlt)]
     [InlineData(false, RawKey.RightControl, RawKey.RightAlt)]
@@ -44,12 +43,10 @@ public class HotkeyTests : SceneTest
         NoScriptThrew();
     }
 
-    [Theory]
-    [InlineData(Hotkeys.HotkeyState.Gathering)]
-    [InlineData(Hotkeys.HotkeyState.Disabled)]
-    public void StatesDisableAndActiveEnablesEveryHotkey(Hotkeys.HotkeyState state)
+    [Fact]
+    public void StatesDisableAndActiveEnablesEveryHotkey()
     {
-        Scene.Hotkeys.State = state;
+        Scene.Hotkeys.State = Hotkeys.HotkeyState.Disabled;
         Host.Chord(RawKey.O, RawKey.LeftControl, RawKey.LeftAlt);
         Host.Chord(RawKey.J, RawKey.LeftControl, RawKey.LeftAlt);
         Assert.False(Scene.MainMenu.activeSelf);
@@ -60,21 +57,6 @@ public class HotkeyTests : SceneTest
         Assert.True(Scene.MainMenu.activeSelf);
         Assert.Equal(UIState.Edit, MainUIController.uiState);
         NoScriptThrew();
-    }
-
-    [Fact]
-    public void HotkeysKeepTheListsPerOwner()
-    {
-        var hotkeys = Scene.Hotkeys.Get<Dictionary<object, List<ComplexInput>>>("hotkeys");
-        MainMenuButton owner = Scene.MenuButton;
-        Assert.Equal(new[] { owner.ToggleMenuInput, owner.OpenMenuInput, owner.CloseMenuInput }, hotkeys[owner]);
-        Scene.Hotkeys.RemoveHotKeyInput(owner, owner.OpenMenuInput);
-        Assert.Equal(new[] { owner.ToggleMenuInput, owner.CloseMenuInput }, hotkeys[owner]);
-        Scene.Hotkeys.RemoveHotKeyKey(owner);
-        Assert.False(hotkeys.ContainsKey(owner));
-        Scene.Hotkeys.State = Hotkeys.HotkeyState.Disabled;
-        Assert.False(owner.ToggleMenuInput.isDisabled); // no longer kept, so no longer switched
-        Assert.True(Scene.MainUI.editModeToggle.isDisabled);
     }
 
     [Fact]

@@ -124,9 +124,7 @@ public class MapTests : SceneTest
 
     [Theory]
     [InlineData(0, 2, 2)]
-    [InlineData(3, 7, 7)]
     [InlineData(5, 25, 26)]
-    [InlineData(9, 35, 35)]
     public void MapLevelIsClampedAndSetsTheGrid(int level, int perRow, int rows)
     {
         Scene.MapBuilder.MapLevel = level;

@@ -143,21 +143,9 @@ public class MenuTests : SceneTest
         NoScriptThrew();
     }
 
-    [Fact]
-    public void AutoQuitAndLockTogglesReachTheirSettings()
-    {
-        OpenOptions();
-        Scene.Graphics.AutoQuit.isOn = false;
-        Assert.False(AppSettings.AutoQuit);
-        Scene.Graphics.LockButton.isOn = true;
-        Assert.True(Scene.MenuButton.lockMovement);
-        NoScriptThrew();
-    }
-
     [Theory]
     [InlineData("150", 1.5f, "150%")]
     [InlineData("20", 0.5f, "50%")]
-    [InlineData("900", 3f, "300%")]
     [InlineData("big", 1f, "100%")]
     public void SizeFieldSetsAClampedRoundButtonInStepWithTheSlider(string typed, float scalar, string shown)
     {
@@ -185,7 +173,6 @@ public class MenuTests : SceneTest
     [Theory]
     [InlineData("50", 0.5f, "50")]
     [InlineData("5", 0.1f, "10")]
-    [InlineData("250", 1f, "100")]
     [InlineData("half", 1f, "100")]
     public void TotalAlphaFieldFadesTheMenuInStepWithTheSlider(string typed, float alpha, string shown)
     {

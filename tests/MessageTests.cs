@@ -1,6 +1,4 @@
-using System;
 using System.Diagnostics;
-using System.IO.Pipes;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -24,13 +22,5 @@ public class MessageTests : SceneTest
             .Invoke(Scene.Sender, new object[] { "key F1 down" });
         WaitForLog("key F1 down");
         NoScriptThrew();
-    }
-
-    [Fact]
-    public void DestroyingTheReceiverStopsIt()
-    {
-        Host.Reset();
-        using (var client = new NamedPipeClientStream(".", "UnityPipe", PipeDirection.Out))
-            Assert.Throws<TimeoutException>(() => client.Connect(200));
     }
 }

@@ -13,7 +13,7 @@ public class ReplicatorTests : SceneTest
 
     public ReplicatorTests()
     {
-        Components.Open(Scene);
+        OpenComponentsTab(Scene);
         ability = Components.Create<AbilityComponentInspector>(Scene.AbilityBuilder);
         inspector = Components.AddReplicator(ability);
     }

@@ -31,4 +31,13 @@ public abstract class SceneTest : IDisposable
     }
 
     protected static void NoScriptThrew() => Assert.Empty(Host.Exceptions);
+
+    /// <summary>Shows the main menu as its button does (MainMenuButton.ToggleMainMenu), then the Components tab.</summary>
+    protected static void OpenComponentsTab(QuareroScene scene)
+    {
+        scene.MainMenu.SetActive(true);
+        Host.Frame();
+        scene.Menu.componentsButton.onClick.Invoke();
+        Host.Frame();
+    }
 }

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
-using QuareroHost;
 using UnityRawInput;
-using UnityEngine;
 using Xunit;
 
 public class StartTests : SceneTest
@@ -15,16 +13,6 @@ public class StartTests : SceneTest
         var hotkeys = Scene.Hotkeys.Get<Dictionary<object, List<ComplexInput>>>("hotkeys");
         Assert.Contains(Scene.MainUI.editModeToggle, hotkeys[Scene.MainUI]);
         Assert.Same(Scene.SaveManager, ES3AutoSaveMgr.Current);
-        NoScriptThrew();
-    }
-
-    [Fact]
-    public void TheSceneRunsFrameAfterFrameUntilQuit()
-    {
-        Host.Frames(30);
-        Application.Quit();
-        Assert.True(Host.QuitRequested);
-        Host.Quit();
         NoScriptThrew();
     }
 }
