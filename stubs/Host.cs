@@ -138,10 +138,8 @@ namespace QuareroHost
         // The mouse: an event system raycasting the 2D colliders, as Physics2DRaycaster does.
         public static void MoveMouse(float x, float y)
         {
-            Vector3 previous = Input.mousePosition;
             Input.mousePosition = new Vector3(x, y, 0);
             PointerEventData data = Pointer(0);
-            data.delta = new Vector2(x - previous.x, y - previous.y);
             GameObject hit = Raycast();
             if (hit != hovered)
             {

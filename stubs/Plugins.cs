@@ -14,10 +14,7 @@ namespace Sirenix.Serialization
 
 namespace UnityEngine.SceneManagement
 {
-    public static class SceneManager
-    {
-        public static int sceneCount => 1;
-    }
+    public static class SceneManager { }
 }
 
 namespace UnityEngine.Scripting

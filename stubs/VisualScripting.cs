@@ -1,5 +1,7 @@
 // Stand-in for Unity Visual Scripting's invokers, which the generated ahead-of-time stubs in
-// src/Unity/VisualScripting/Generated/Aot name: they call a static method through reflection.
+// src/Unity/VisualScripting/Generated/Aot name: they call a static method through reflection. Also
+// one type for each namespace that generated code only imports: Visual Scripting's fsProperty
+// attribute (Unity.VisualScripting.FullSerializer) and UI Toolkit's StyleSheet (UnityEngine.UIElements).
 using System.Reflection;
 
 namespace Unity.VisualScripting

@@ -23,7 +23,6 @@ namespace UnityEngine.Events
         internal List<PersistentCall> persistentCalls = new List<PersistentCall>();
         internal List<Delegate> listeners = new List<Delegate>();
 
-        public int GetPersistentEventCount() => persistentCalls.Count;
         /// <summary>Removes the runtime listeners only; persistent ones stay, as in Unity.</summary>
         public void RemoveAllListeners() => listeners.Clear();
 
@@ -57,7 +56,6 @@ namespace UnityEngine.Events
     public class UnityEvent : UnityEventBase
     {
         public void AddListener(UnityAction call) => listeners.Add(call);
-        public void RemoveListener(UnityAction call) => listeners.Remove(call);
         public void Invoke() => InvokeAll(new object[0]);
     }
 
@@ -65,7 +63,6 @@ namespace UnityEngine.Events
     public class UnityEvent<T0> : UnityEventBase
     {
         public void AddListener(UnityAction<T0> call) => listeners.Add(call);
-        public void RemoveListener(UnityAction<T0> call) => listeners.Remove(call);
         public void Invoke(T0 arg0) => InvokeAll(new object[] { arg0 });
     }
 }
@@ -79,7 +76,6 @@ namespace UnityEditor.Events
     public static class UnityEventTools
     {
         public static void AddPersistentListener<T0>(UnityEvent<T0> unityEvent, UnityAction<T0> call) => Add(unityEvent, call);
-        public static void AddPersistentListener(UnityEvent unityEvent, UnityAction call) => Add(unityEvent, call);
         public static void AddVoidPersistentListener(UnityEventBase unityEvent, UnityAction call) => Add(unityEvent, call);
 
         static void Add(UnityEventBase unityEvent, Delegate call)

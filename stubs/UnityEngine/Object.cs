@@ -28,7 +28,6 @@ namespace UnityEngine
 
         /// <summary>Queued: the object goes at the end of the frame, as in Unity.</summary>
         public static void Destroy(Object obj) => Engine.Destroy(obj, false);
-        public static T Instantiate<T>(T original) where T : Object => Clone.Instantiate(original, null);
         public static T Instantiate<T>(T original, Transform parent) where T : Object => Clone.Instantiate(original, parent);
     }
 
@@ -39,7 +38,6 @@ namespace UnityEngine
         internal bool isPrefab;
         public Transform transform { get; private set; }
 
-        public GameObject() : this("New Game Object") { }
         public GameObject(string name, params Type[] types)
         {
             this.name = name;
@@ -90,7 +88,6 @@ namespace UnityEngine
 
         public T GetComponent<T>() => components.OfType<T>().FirstOrDefault();
         public Component GetComponent(Type type) => components.FirstOrDefault(type.IsInstanceOfType);
-        public T[] GetComponents<T>() => components.OfType<T>().ToArray();
         public T GetComponentInChildren<T>(bool includeInactive = false) => GetComponentsInChildren<T>(includeInactive).FirstOrDefault();
         public T[] GetComponentsInChildren<T>(bool includeInactive = false)
         {
@@ -122,8 +119,6 @@ namespace UnityEngine
         public Transform transform => gameObject.transform;
         public override string name { get => gameObject.name; set => gameObject.name = value; }
         public T GetComponent<T>() => gameObject.GetComponent<T>();
-        public Component GetComponent(Type type) => gameObject.GetComponent(type);
-        public T[] GetComponents<T>() => gameObject.GetComponents<T>();
         public T GetComponentInChildren<T>(bool includeInactive = false) => gameObject.GetComponentInChildren<T>(includeInactive);
         public T[] GetComponentsInChildren<T>(bool includeInactive = false) => gameObject.GetComponentsInChildren<T>(includeInactive);
         public T GetComponentInParent<T>(bool includeInactive = false) => gameObject.GetComponentInParent<T>(includeInactive);
@@ -151,7 +146,7 @@ namespace UnityEngine
         internal readonly List<Transform> children = new List<Transform>();
         public Vector3 localPosition;
         public Vector3 localScale = Vector3.one;
-        public Quaternion rotation { get => Quaternion.identity; set { } }
+        public Quaternion rotation => Quaternion.identity;
 
         public Transform parent { get => parentValue; set => SetParent(value); }
         public int childCount => children.Count;

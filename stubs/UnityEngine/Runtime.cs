@@ -17,7 +17,7 @@ namespace UnityEngine
         public static float deltaTime { get; internal set; }
     }
 
-    public enum KeyCode { None = 0, Backspace = 8, Tab = 9, Return = 13, Escape = 27, Space = 32, Delete = 127, Mouse0 = 323, Mouse1 = 324, Mouse2 = 325 }
+    public enum KeyCode { Mouse0 = 323 }
 
     public static class Input
     {
@@ -150,7 +150,7 @@ namespace UnityEngine
         public virtual int height { get; protected set; }
     }
 
-    public enum TextureFormat { ARGB32 = 5, RGBA32 = 4 }
+    public enum TextureFormat { RGBA32 = 4 }
 
     /// <summary>Holds its pixels, row 0 at the bottom as in Unity.</summary>
     public class Texture2D : Texture
@@ -199,8 +199,7 @@ namespace UnityEngine
     public class Sprite : Object
     {
         public Texture2D texture { get; private set; }
-        public Rect rect { get; private set; }
-        public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot) => new Sprite { texture = texture, rect = rect };
+        public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot) => new Sprite { texture = texture };
     }
 
     public static class RectTransformUtility

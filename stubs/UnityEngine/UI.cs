@@ -14,7 +14,6 @@ namespace UnityEngine.EventSystems
         public enum InputButton { Left = 0, Right = 1, Middle = 2 }
         public InputButton button;
         public Vector2 position;
-        public Vector2 delta;
         public Camera pressEventCamera;
     }
 
@@ -45,9 +44,7 @@ namespace UnityEngine.UI
 
     public class Selectable : UIBehaviour, IPointerClickHandler
     {
-        public bool interactable = true;
-        Image imageValue;
-        public Image image { get => imageValue != null ? imageValue : GetComponent<Image>(); set => imageValue = value; }
+        public Image image => GetComponent<Image>();
         public virtual void OnPointerClick(PointerEventData eventData) { }
     }
 
@@ -57,7 +54,7 @@ namespace UnityEngine.UI
         public ButtonClickedEvent onClick = new ButtonClickedEvent();
         public override void OnPointerClick(PointerEventData eventData)
         {
-            if (eventData.button == PointerEventData.InputButton.Left && interactable && isActiveAndEnabled) onClick.Invoke();
+            if (eventData.button == PointerEventData.InputButton.Left && isActiveAndEnabled) onClick.Invoke();
         }
     }
 
@@ -73,7 +70,7 @@ namespace UnityEngine.UI
         }
         public override void OnPointerClick(PointerEventData eventData)
         {
-            if (eventData.button == PointerEventData.InputButton.Left && interactable && isActiveAndEnabled) isOn = !isOn;
+            if (eventData.button == PointerEventData.InputButton.Left && isActiveAndEnabled) isOn = !isOn;
         }
     }
 
