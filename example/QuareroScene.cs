@@ -403,8 +403,9 @@ public class QuareroScene
         // along its edge: its sizeDelta is the 10 it reaches past the window, and its fitter fits it
         // to the window. A corner fits to itself.
         GameObject go = UI(name, Window.transform, 10, 10);
-        ((RectTransform)go.transform).anchorMin = anchorMin;
-        ((RectTransform)go.transform).anchorMax = anchorMax;
+        var rect = (RectTransform)go.transform;
+        rect.anchorMin = anchorMin;
+        rect.anchorMax = anchorMax;
         go.Add<BoxCollider2D>().size = new Vector2(width, height);
         var fitter = go.Add<BoxCollider2DFitter>();
         if (width != height) fitter.ParentRect = Window.Rect;
