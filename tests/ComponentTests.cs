@@ -77,8 +77,7 @@ public class ComponentTests : SceneTest
         Assert.Equal((true, true), (inspector.myComponent.isActive, check.activeSelf));
 
         var name = inspector.Get<TMP_InputField>("nameInput");
-        name.text = "Fireball";
-        name.onEndEdit.Invoke(name.text);
+        Type(name, "Fireball");
         Assert.Equal("Fireball", inspector.myComponent.Name);
         NoScriptThrew();
     }

@@ -22,12 +22,6 @@ public class FormatterTests : SceneTest
 
     internal static GridFormatterOverride GridOf(AbilityFormatterInspector ui) => ui.Get<GridFormatterOverride>("gridFormatter");
 
-    static void Type(TMPro.TMP_InputField input, string text)
-    {
-        input.text = text;
-        input.onEndEdit.Invoke(input.text);
-    }
-
     [Fact]
     public void CreatingAFormatterBindsItsGridWithTheDefaults()
     {

@@ -120,24 +120,19 @@ public class MenuTests : SceneTest
     {
         OpenOptions();
         TMP_InputField fps = Scene.Graphics.FPSInput;
-        void Type(string text)
-        {
-            fps.text = text;
-            fps.onEndEdit.Invoke(fps.text);
-        }
-        Type("144");
+        Type(fps, "144");
         Assert.Equal(144, Application.targetFrameRate);
         Scene.Graphics.VSync.isOn = true;
         Assert.Equal(1, QualitySettings.vSyncCount);
         Assert.Equal("60", fps.text); // 59.94 Hz rounded up
-        Type("144");
+        Type(fps, "144");
         Assert.Equal("60", fps.text);
         Scene.Graphics.VSync.isOn = false;
         Assert.Equal(0, QualitySettings.vSyncCount);
-        Type("20");
+        Type(fps, "20");
         Assert.Equal("30", fps.text);
         Assert.Equal(30, AppSettings.instance.TargetedFrameRate);
-        Type("fast");
+        Type(fps, "fast");
         Assert.Equal("30", fps.text);
         Assert.Equal(30, Application.targetFrameRate);
         NoScriptThrew();
@@ -151,8 +146,7 @@ public class MenuTests : SceneTest
     {
         OpenOptions();
         TMP_InputField size = Scene.Graphics.SizeInput;
-        size.text = typed;
-        size.onEndEdit.Invoke(size.text);
+        Type(size, typed);
         Assert.Equal(scalar, Scene.MenuButton.SizeScalar);
         Assert.Equal(new Vector2(50 * scalar, 50 * scalar), ((RectTransform)Scene.MenuButton.transform).sizeDelta);
         Assert.Equal(shown, size.text);
@@ -179,8 +173,7 @@ public class MenuTests : SceneTest
         OpenOptions();
         TMP_InputField field = Scene.Graphics.TotalAlphaInput;
         CanvasGroup group = Scene.MainMenu.GetComponent<CanvasGroup>();
-        field.text = typed;
-        field.onEndEdit.Invoke(field.text);
+        Type(field, typed);
         Assert.Equal(alpha, group.alpha);
         Assert.Equal(shown, field.text);
         Assert.Equal(alpha, Scene.Graphics.TotalAlphaSlider.value);

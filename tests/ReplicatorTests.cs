@@ -78,8 +78,7 @@ public class ReplicatorTests : SceneTest
     public void PixelFieldsAreClampedToTheScreen(bool x, string typed, int expected)
     {
         TMP_InputField field = x ? inspector.XPixel : inspector.YPixel;
-        field.text = typed;
-        field.onEndEdit.Invoke(field.text);
+        Type(field, typed);
 
         Assert.Equal(expected.ToString(), field.text);
         Assert.Equal(expected, x ? Replicator.Src.x : Replicator.Src.y);

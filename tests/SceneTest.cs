@@ -32,6 +32,13 @@ public abstract class SceneTest : IDisposable
 
     protected static void NoScriptThrew() => Assert.Empty(Host.Exceptions);
 
+    /// <summary>Types text into the field and ends the edit, as the user does.</summary>
+    protected static void Type(TMPro.TMP_InputField input, string text)
+    {
+        input.text = text;
+        input.onEndEdit.Invoke(input.text);
+    }
+
     /// <summary>Shows the main menu as its button does (MainMenuButton.ToggleMainMenu), then the Components tab.</summary>
     protected static void OpenComponentsTab(QuareroScene scene)
     {
