@@ -7,20 +7,16 @@ using Xunit;
 
 public class MessageTests : SceneTest
 {
-    /// <summary>The receiver handles messages on its own thread: waits a bounded time for the log.</summary>
-    static void WaitForLog(string text)
-    {
-        var clock = Stopwatch.StartNew();
-        while (!Host.Logs.Contains(text) && clock.ElapsedMilliseconds < 5000) Thread.Sleep(10);
-        Assert.Contains(text, Host.Logs);
-    }
-
     [Fact]
     public void TheReceiverLogsWhatKeyboardInputReceiverSends()
     {
-        typeof(KeyboardInputReceiver).GetMethod("SendMessages", BindingFlags.Instance | BindingFlags.NonPublic)
-            .Invoke(Scene.Sender, new object[] { "key F1 down" });
-        WaitForLog("key F1 down");
+        // Ten rounds of the two, all in one frame: sends that overtook each other would show.
+        var send = typeof(KeyboardInputReceiver).GetMethod("SendMessages", BindingFlags.Instance | BindingFlags.NonPublic);
+        var messages = Enumerable.Repeat(new[] { "ability Q pressed", "héllo, second → ✓" }, 10).SelectMany(pair => pair).ToList();
+        foreach (string message in messages) send.Invoke(Scene.Sender, new object[] { message });
+        var clock = Stopwatch.StartNew(); // the receiver logs on its own thread: wait a bounded time
+        while (Host.Logs.Count(messages.Contains) < messages.Count && clock.ElapsedMilliseconds < 5000) Thread.Sleep(10);
+        Assert.Equal(messages, Host.Logs.Where(messages.Contains));
         NoScriptThrew();
     }
 }

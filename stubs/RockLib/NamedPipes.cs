@@ -1,6 +1,7 @@
 // Stand-in replacement for RockLib.Messaging.NamedPipes, written for this project because NuGet here
 // does not serve that library. It carries strings over System.IO.Pipes, so a sender in another
-// process is heard too: NamedPipeSender connects, writes one message as UTF-8 and closes;
+// process is heard too: NamedPipeSender connects, writes one message as UTF-8 and closes, each send
+// after the one before it, whether that one failed or not;
 // NamedPipeReceiver listens on a background thread, reads each message to its end and hands it to
 // the handler; Dispose stops it. NamedPipeConnectionSettings stands for the namespace src/ only
 // imports.
@@ -69,13 +70,14 @@ namespace RockLib.Messaging.NamedPipes
     {
         readonly NamedPipeConnectionSettings settings = new NamedPipeConnectionSettings();
         readonly string pipeName;
+        Task lastSend = Task.CompletedTask;
 
         public NamedPipeSender(string name, string pipeName)
         {
             this.pipeName = pipeName;
         }
 
-        public Task SendAsync(string message) => Task.Run(() =>
+        public Task SendAsync(string message) => lastSend = lastSend.ContinueWith(previous =>
         {
             using (var client = new NamedPipeClientStream(settings.ServerName, pipeName, PipeDirection.Out))
             {
@@ -83,7 +85,7 @@ namespace RockLib.Messaging.NamedPipes
                 byte[] bytes = Encoding.UTF8.GetBytes(message);
                 client.Write(bytes, 0, bytes.Length);
             }
-        });
+        }, TaskScheduler.Default);
     }
 }
 
