@@ -385,8 +385,16 @@ public class QuareroScene
         Window.maxSize = new Vector2(800, 600);
         go.Add<BoxCollider2DFitter>();
         go.GetComponent<BoxCollider2D>().size = new Vector2(400, 300);
-        GameObject bar = UI("TitleBar", go.transform, 400, 30, 0, 135);
-        bar.Add<BoxCollider2D>().size = new Vector2(400, 30);
+        // The title bar is anchored to the top edge as the handles are; its fitter fits it to the
+        // window's width, inside the window.
+        GameObject bar = UI("TitleBar", go.transform, 0, 30);
+        ((RectTransform)bar.transform).anchorMin = new Vector2(0, 1);
+        ((RectTransform)bar.transform).anchorMax = Vector2.one;
+        bar.Add<BoxCollider2D>();
+        var barFitter = bar.Add<BoxCollider2DFitter>();
+        barFitter.ParentRect = Window.Rect;
+        barFitter.isInvert = true;
+        barFitter.FitCollider();
         bar.Add<MoveWindow>();
         var arrow = new Texture2D(16, 16);
         Handle("Top", new Vector2(0, 1), new Vector2(1, 1), 400, 10, WindowsCursor.DoublePointedArrowPointingNorthAndSouth, new Vector2(0.5f, 0), false, true, arrow);

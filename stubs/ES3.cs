@@ -1,7 +1,8 @@
 // Replacement for Easy Save 3's auto-save manager: Current is the scene's manager, settings.path
 // is relative to Application.persistentDataPath; Save writes each scene object's active state,
-// position and size by its place in the hierarchy, Load reads them back into the scene (first as the
-// manager wakes).
+// position, size and BoxCollider2D size and offset by its path of names (each with its place among
+// same-named siblings, which scripts reordering siblings leave as it is), Load reads them back into
+// the scene (first as the manager wakes).
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
@@ -27,7 +28,8 @@ public class ES3AutoSaveMgr : MonoBehaviour
 
     string FullPath => Path.Combine(Application.persistentDataPath, settings.path);
 
-    static string PathOf(Transform t) => (t.parent == null ? "" : PathOf(t.parent) + "/") + t.GetSiblingIndex() + ":" + t.name;
+    static string PathOf(Transform t) =>
+        (t.parent == null ? "" : PathOf(t.parent) + "/") + t.name + ":" + t.Siblings.TakeWhile(s => s != t).Count(s => s.name == t.name);
 
     static IEnumerable<Transform> SceneObjects() => Engine.Live().Select(g => g.transform);
 
@@ -37,8 +39,10 @@ public class ES3AutoSaveMgr : MonoBehaviour
         foreach (Transform t in SceneObjects())
         {
             Vector2 size = t is RectTransform rt ? rt.sizeDelta : Vector2.zero;
+            BoxCollider2D c = t.GetComponent<BoxCollider2D>() ?? new BoxCollider2D();
             lines.Add(string.Join("\t", PathOf(t), t.gameObject.activeSelf ? "1" : "0",
-                F(t.localPosition.x), F(t.localPosition.y), F(t.localPosition.z), F(size.x), F(size.y)));
+                F(t.localPosition.x), F(t.localPosition.y), F(t.localPosition.z), F(size.x), F(size.y),
+                F(c.size.x), F(c.size.y), F(c.offset.x), F(c.offset.y)));
         }
         File.WriteAllLines(FullPath, lines);
     }
@@ -51,9 +55,14 @@ public class ES3AutoSaveMgr : MonoBehaviour
         foreach (string line in File.ReadAllLines(FullPath))
         {
             string[] f = line.Split('\t');
-            if (f.Length != 7 || !scene.TryGetValue(f[0], out Transform t)) continue;
+            if (f.Length != 11 || !scene.TryGetValue(f[0], out Transform t)) continue;
             t.localPosition = new Vector3(P(f[2]), P(f[3]), P(f[4]));
             if (t is RectTransform rt) rt.sizeDelta = new Vector2(P(f[5]), P(f[6]));
+            if (t.GetComponent<BoxCollider2D>() is BoxCollider2D c)
+            {
+                c.size = new Vector2(P(f[7]), P(f[8]));
+                c.offset = new Vector2(P(f[9]), P(f[10]));
+            }
             // A hidden parent's children are left as the scene has them: the script that shows
             // the parent picks them (the menu opens on its home panel).
             if (t.parent == null || t.parent.gameObject.activeInHierarchy) loaded.Add((t, f[1] == "1"));

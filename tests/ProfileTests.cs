@@ -70,6 +70,7 @@ public class ProfileTests : SceneTest
         Host.Frame();
         Host.MouseUp();
         EditModeTests.ToggleEdit();
+        WindowTests.Drag(Scene.Window.transform.Find("Right").position, 200, 0);
         Scene.MainMenu.SetActive(true);
         Host.Frame();
         Scene.Menu.optionsButton.onClick.Invoke();
@@ -81,6 +82,10 @@ public class ProfileTests : SceneTest
         Host.Frame();
         Assert.Equal(start + new Vector3(100, -100), next.Image.transform.position);
         Assert.True(next.MainMenu.activeSelf);
+        Assert.Equal(new Vector2(600, 300), next.Window.Rect.sizeDelta);
+        Assert.Equal(new Vector3(1560, 340), next.Window.Rect.position);
+        WindowTests.Drag(new Vector3(1800, 475), -100, -70); // on the part of the title bar the resize added
+        Assert.Equal(new Vector3(1460, 270), next.Window.Rect.position);
         next.Menu.optionsButton.onClick.Invoke();
         Host.Frame();
         Assert.True(next.OptionsPanel.activeSelf);

@@ -9,7 +9,7 @@ public class WindowTests : SceneTest
     Transform Part(string name) => Scene.Window.transform.Find(name);
     BoxCollider2D Collider(Transform part) => part.GetComponent<BoxCollider2D>();
 
-    static void Drag(Vector3 from, float dx, float dy)
+    internal static void Drag(Vector3 from, float dx, float dy)
     {
         Host.MoveMouse(from.x, from.y);
         Host.MouseDown();

@@ -187,7 +187,7 @@ namespace UnityEngine
             Engine.Refresh(gameObject);
         }
 
-        List<Transform> Siblings => parentValue != null ? parentValue.children : Engine.roots.Select(g => g.transform).ToList();
+        internal List<Transform> Siblings => parentValue != null ? parentValue.children : Engine.roots.Select(g => g.transform).ToList();
         public int GetSiblingIndex() => Siblings.IndexOf(this);
         public void SetSiblingIndex(int index)
         {
