@@ -88,7 +88,7 @@ public class AutoQuitTests : SceneTest
         Directory.Delete(GameDir, true);
     }
 
-    static void FramesUntil(Func<bool> done, double seconds)
+    internal static void FramesUntil(Func<bool> done, double seconds)
     {
         var wait = Stopwatch.StartNew();
         while (!done() && wait.Elapsed.TotalSeconds < seconds)

@@ -1,7 +1,5 @@
-using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using QuareroHost;
 using Xunit;
 
@@ -14,8 +12,7 @@ public class MessageTests : SceneTest
         var send = typeof(KeyboardInputReceiver).GetMethod("SendMessages", BindingFlags.Instance | BindingFlags.NonPublic);
         var messages = Enumerable.Repeat(new[] { "ability Q pressed", "héllo, second → ✓" }, 10).SelectMany(pair => pair).ToList();
         foreach (string message in messages) send.Invoke(Scene.Sender, new object[] { message });
-        var clock = Stopwatch.StartNew(); // the receiver logs on its own thread: wait a bounded time
-        while (Host.Logs.Count(messages.Contains) < messages.Count && clock.ElapsedMilliseconds < 5000) Thread.Sleep(10);
+        AutoQuitTests.FramesUntil(() => Host.Logs.Count(messages.Contains) == messages.Count, 5); // the receiver logs on its own thread
         Assert.Equal(messages, Host.Logs.Where(messages.Contains));
         NoScriptThrew();
     }
