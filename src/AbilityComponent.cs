@@ -18,8 +18,8 @@ public class AbilityComponent : BaseComponent
 		isActive = true;
 	}
 	/// <summary>
-	/// Runs only when the garbage collector finalizes the object, so the hotkey stays registered
-	/// until then.
+	/// Runs only when the garbage collector finalizes the object, which the hotkey registry keeps
+	/// reachable until the row or the builder that discards it removes its hotkey.
 	/// </summary>
 	~AbilityComponent() 
 	{

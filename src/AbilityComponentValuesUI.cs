@@ -55,6 +55,7 @@ public class AbilityComponentValuesUI : MonoBehaviour
     public void OnDestroy()
     {
         Hotkeys.OnInputChanged -= SetHotKeyText;
+        Hotkeys.Instance.RemoveHotKeyKey(myAbility);
     }
 
     public void SetHotKeyText(ComplexInput input)

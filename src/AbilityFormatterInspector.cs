@@ -264,13 +264,14 @@ public class AbilityFormatterInspector : BaseComponentInspector
 	}
 
 	/// <summary>
-	/// The slider works in 0..1 and the input shows a percentage rounded up. 0.504 shows as "51".
+	/// The slider works in 0..1 and the input shows a percentage rounded up. 0.504 shows as "51",
+	/// and 0.3 as "30": the float error is rounded off first.
 	/// </summary>
 	private void AlphaSliderChange(float value)
 	{
 		gridFormatter.Alpha = value;
 
-		AlphaInput.text = Mathf.CeilToInt((gridFormatter.Alpha * 100)).ToString();
+		AlphaInput.text = Mathf.CeilToInt((float)Math.Round(gridFormatter.Alpha * 100, 3)).ToString();
 	}
 	
 	/// <summary>
@@ -318,6 +319,7 @@ public class AbilityFormatterInspector : BaseComponentInspector
 		// After bad text these lines restore the controls to the stored spacing.
 		elementSpacingX.value = gridFormatter.Spacing.x;
 		elementSpacingY.value = gridFormatter.Spacing.y;
+		elementSpacingXInput.text = gridFormatter.Spacing.x.ToString();
 		elementSpacingYInput.text = gridFormatter.Spacing.y.ToString();
 	}
 
@@ -346,6 +348,7 @@ public class AbilityFormatterInspector : BaseComponentInspector
 		elementSpacingX.value = gridFormatter.Spacing.x;
 		elementSpacingY.value = gridFormatter.Spacing.y;
 		elementSpacingXInput.text = gridFormatter.Spacing.x.ToString();
+		elementSpacingYInput.text = gridFormatter.Spacing.y.ToString();
 	}
 	
 	/// <summary>

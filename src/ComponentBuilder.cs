@@ -145,7 +145,9 @@ public class ComponentBuilder : MonoBehaviour
     public void RemoveComponent(BaseComponentInspector componentToRemove)
     {
         componentsInspectors.Remove(componentToRemove);
-        // Removed from the list first, then destroyed along with its sub-inspectors.
+        Hotkeys.Instance.RemoveHotKeyKey(componentToRemove.myComponent);
+        // Removed from the list and the hotkeys first, then destroyed along with its
+        // sub-inspectors.
         componentToRemove.Cleanup();
     }
 }

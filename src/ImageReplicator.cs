@@ -37,6 +37,9 @@ public class ImageReplicator : MonoBehaviour
     [SerializeField] public State currentState = State.None;
 
     public Action OnNewPixelCoordsByMouseClick;
+
+    // The sprite of the last frame captured, with its texture.
+    private Sprite frame;
     private void OnValidate()
     {
         // Runs in the editor whenever values change, so rmImage must be assigned or this throws.
@@ -111,10 +114,16 @@ public class ImageReplicator : MonoBehaviour
         if (currentState != State.Replicate)
             return;
 
-        // A new bitmap, texture and sprite are created every frame in Replicate.
-        Bitmap screenCapture = ScreenCapture.CaptureScreen(captureWidth, captureHeight, (int)Src.x, (int)Src.y);
+        // A new bitmap, texture and sprite are created every frame in Replicate; the bitmap is
+        // disposed once copied, and the last frame's texture and sprite are destroyed.
+        using Bitmap screenCapture = ScreenCapture.CaptureScreen(captureWidth, captureHeight, (int)Src.x, (int)Src.y);
         Texture2D texture = BitmapToTexture2D(screenCapture);
-        rmImage.image.sprite = Sprite.Create(texture, new Rect(0, 0, texture.width, texture.height), Vector2.one * 0.5f);
+        if (frame != null)
+        {
+            Destroy(frame.texture);
+            Destroy(frame);
+        }
+        frame = rmImage.image.sprite = Sprite.Create(texture, new Rect(0, 0, texture.width, texture.height), Vector2.one * 0.5f);
     }
     private Texture2D BitmapToTexture2D(Bitmap bitmap)
     {

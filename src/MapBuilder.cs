@@ -7,8 +7,8 @@ using UnityEngine.UI;
 
 public class MapBuilder : MonoBehaviour
 {
-    [SerializeField]
-    public static readonly string assetPath = Application.dataPath + "/MapTiles/map_tiles";
+    // Read when used, since Unity's API may not be called while the type is initialized.
+    public static string assetPath => Application.dataPath + "/MapTiles/map_tiles";
 
     Dictionary<int, List<string>> VertByRowData = new Dictionary<int, List<string>>();
 

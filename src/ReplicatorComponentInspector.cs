@@ -55,10 +55,12 @@ public class ReplicatorComponentInspector : BaseComponentInspector
         else
         {
             Debug.Log("Replicator is null");
+            return;
         }
 
-        // This and SetReplicator both subscribe, so if SetReplicator ran first the handler can be
-        // attached twice.
+        // This and SetReplicator both subscribe, so the handler is taken off first in case
+        // SetReplicator ran before Start.
+        replicator.OnNewPixelCoordsByMouseClick -= UpdateInspectorWithNewCoords;
         replicator.OnNewPixelCoordsByMouseClick += UpdateInspectorWithNewCoords;
 
         // Set the pixel input to the stored location
@@ -130,7 +132,7 @@ public class ReplicatorComponentInspector : BaseComponentInspector
 
     /// <summary>
     /// Keeps the capture inside the screen: X is limited to 0..Screen.width minus capture size.
-    /// Convert.ToInt32 throws on non-numeric text.
+    /// Text that is not a whole number, such as a lone minus sign, is left until it is one.
     /// </summary>
     public void ValidateXPixelInput()
     {
@@ -140,7 +142,7 @@ public class ReplicatorComponentInspector : BaseComponentInspector
             return;
         }
 
-        int value = System.Convert.ToInt32(XPixel.text);
+        if (!int.TryParse(XPixel.text, out int value)) return;
 
         if (value > Screen.width - (int)captureSlider.value)
         {
@@ -180,7 +182,7 @@ public class ReplicatorComponentInspector : BaseComponentInspector
             return;
         }
 
-        int value = System.Convert.ToInt32(YPixel.text);
+        if (!int.TryParse(YPixel.text, out int value)) return;
 
         if (value > Screen.height - (int)captureSlider.value)
         {

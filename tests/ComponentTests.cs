@@ -52,10 +52,12 @@ public class ComponentTests : SceneTest
         header.onClick.Invoke();
         Assert.True(inspector.gameObject.activeSelf);
 
+        BaseComponent component = inspector.myComponent;
         inspector.Get<Button>("RemoveButton").onClick.Invoke();
         Host.Frame();
         Assert.True(inspector == null);
         Assert.Empty(builder.Get<List<BaseComponentInspector>>("componentsInspectors"));
+        Assert.False(Scene.Hotkeys.Get<Dictionary<object, List<ComplexInput>>>("hotkeys").ContainsKey(component));
         NoScriptThrew();
     }
 

@@ -110,4 +110,15 @@ public class HotkeyTests : SceneTest
         Assert.True(Row.Get<GameObject>("UpArrow").activeSelf);
         NoScriptThrew();
     }
+
+    [Fact]
+    public void ADestroyedRowTakesItsToggleOutOfTheHotkeys()
+    {
+        OpenComponents();
+        AbilityComponent ability = Row.myAbility;
+        Object.Destroy(Row.gameObject);
+        Host.Frame();
+        Assert.False(Scene.Hotkeys.Get<Dictionary<object, List<ComplexInput>>>("hotkeys").ContainsKey(ability));
+        NoScriptThrew();
+    }
 }

@@ -86,6 +86,14 @@ public class ReplicatorTests : SceneTest
     }
 
     [Fact]
+    public void AnInspectorWithNoReplicatorStarts()
+    {
+        Object.Instantiate(Scene.ReplicatorInspectorPrefab, Scene.Canvas.transform);
+        Host.Frame();
+        NoScriptThrew();
+    }
+
+    [Fact]
     public void PointerPixelSetupTakesTheNextClick()
     {
         BoxCollider2D menuButton = Scene.MenuButton.GetComponent<BoxCollider2D>();
@@ -130,8 +138,10 @@ public class ReplicatorTests : SceneTest
         Assert.Equal(red, Pixel(texture, 74, 74));
 
         Host.SetScreen(QuareroScene.ScreenWidth, QuareroScene.ScreenHeight, ScreenPixels(green, green));
+        Sprite first = Replicator.rmImage.image.sprite;
         Host.Frame();
         Assert.Equal(green, Pixel(Replicator.rmImage.image.sprite.texture, 0, 74));
+        Assert.True(first == null && texture == null); // the last frame is released
 
         inspector.ToggleReplicateButton.onClick.Invoke();
         Host.Frame();
