@@ -95,4 +95,9 @@ public class AppSettings : MonoBehaviour
     {
         ES3AutoSaveMgr.Current.Save();
     }
+
+    private void OnDestroy()
+    {
+        MainUIController.OnUIStateChange -= AutoSaveAfterEditMode;
+    }
 }

@@ -44,9 +44,8 @@ public class FileLogOptions
     public void UpdateLogFileName(string newFileName)
     {
         logName                             = newFileName;
-        // Appends ".txt" unless the name already ends in all lower or all upper case, so "log.Txt"
-        // becomes "log.Txt.txt".
-        if (logName.EndsWith(".txt") || logName.EndsWith(".TXT")) {}
+        // Appends ".txt" unless the name already ends in it, in any case, so "log.Txt" stays.
+        if (logName.EndsWith(".txt", StringComparison.OrdinalIgnoreCase)) {}
         else logName                        += ".txt";
     }
     public void CreateDirIfNeeded()
@@ -100,7 +99,7 @@ public class FileLogger
     {                        
         try
         {
-            StreamWriter writer         = new StreamWriter(logOptions.GetFullPath(), true); // Load up the FileLog where it's saved, then write to file with this true attribute, appends rather than overriting. 
+            using StreamWriter writer   = new StreamWriter(logOptions.GetFullPath(), true); // Load up the FileLog where it's saved, then write to file with this true attribute, appends rather than overriting. 
             DateTime time               = DateTime.Now;
             String format               = String.Empty;
             if (logOptions.tzformat == FileLogOptions.TimeZoneType.Universal)
@@ -134,6 +133,7 @@ public class FileLogger
     {
         if (logOptions.DeleteSize <= 0) return;
         FileInfo file               = new FileInfo(logOptions.GetFullPath()); // File info to acquire size bytes, use GetFullPath for the proper LogFile. This is for the deletion of the full file, not seperate texts, just saves space for heavy users of logging.
+        if (!file.Exists) return;                                                   // A failed write may have left no file.
         // Integer division floors to whole megabytes, so the file must reach at least DeleteSize +
         // 1 MB. With DeleteSize 5, a 5.9 MB file floors to 5 and is kept, and a 6.0 MB file is
         // deleted.

@@ -30,6 +30,7 @@ public class GlobalInputReceiver : MonoBehaviour
     private void OnDestroy()
     {
         RawInput.Stop();                                    // Destroys rawinput lib process in background
+        FocusedWindowDetector.OnFocusChanged -= ToggleInput;
     }
 
     /// <summary>

@@ -65,7 +65,7 @@ public class GraphicOptionController : MonoBehaviour
             SizeInput.onEndEdit.AddListener(delegate
             {
                 float parseValue = MainMenuButton.instance.SizeScalar;
-                if (float.TryParse(SizeInput.text, out parseValue))
+                if (float.TryParse(SizeInput.text.TrimEnd('%'), out parseValue))
                     SetMainMenuButtonSize(parseValue, false);
                 else
                     SetMainMenuButtonSize(MainMenuButton.instance.SizeScalar);
@@ -173,6 +173,7 @@ public class GraphicOptionController : MonoBehaviour
     }
     private float ConvertToPercentScale(float value)
     {
-        return (value * 100f);
+        // Rounded to 3 places, so the float error in 0.3 * 100 does not round a shown 30 up to 31.
+        return (float)System.Math.Round(value * 100f, 3);
     }
 }

@@ -116,12 +116,12 @@ public class Hotkeys : SerializedMonoBehaviour // Required odin components
             // Only the left-side modifier keys are read.
             inputToChange.UpdateInput(key, RawInput.IsKeyDown(RawKey.LeftShift), RawInput.IsKeyDown(RawKey.LeftControl), RawInput.IsKeyDown(RawKey.LeftAlt));
         }
-        // Invoked without a null check, and the handler stays subscribed on this path, so a later
-        // key up returns through the null branch above.
+        // Invoked without a null check; the handler unsubscribes itself once the key is taken.
         OnInputChanged(inputToChange);
         inputToChange = null;
         State = Hotkeys.HotkeyState.Active;
         UpdateHotkeyMenu.Instance.Close();
+        RawInput.OnKeyUp -= GetKeyData;
     }
     #endregion
 }

@@ -21,6 +21,7 @@ public class KeyboardInputReceiver : MonoBehaviour
 
     private void OnDestroy()
     {
+        sPipe?.Dispose();
     }
 
     void LateUpdate()

@@ -77,10 +77,9 @@ public class MainMenuButton : MonoBehaviour, IPointerDownHandler, IPointerUpHand
         CloseMenuInput = new ComplexInput(null, false, false, false);
 
         ToggleMenuInput.InputTriggered += ToggleMainMenu;
-        // Open and close both call the toggle, so each one flips the current state rather than
-        // forcing it.
-        OpenMenuInput.InputTriggered += ToggleMainMenu; ;
-        CloseMenuInput.InputTriggered += ToggleMainMenu; ;
+        // Open and close force the state rather than flipping it.
+        OpenMenuInput.InputTriggered += () => MainMenu.SetActive(true);
+        CloseMenuInput.InputTriggered += () => MainMenu.SetActive(false);
 
 
         // Registered after the handlers are attached so a hotkey firing straight away has a

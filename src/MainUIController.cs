@@ -138,6 +138,11 @@ public class MainUIController : MonoBehaviour
         UpdateHotKeyMenu = gameObject.GetComponentInChildren<UpdateHotkeyMenu>();
     }
 
+    private void OnDestroy()
+    {
+        FocusedWindowDetector.OnFocusChanged -= OnWindowFocusedChanged;
+    }
+
     void Start()
     {
         FocusedWindowDetector.OnFocusChanged += OnWindowFocusedChanged;

@@ -20,8 +20,13 @@ public class MyTestScript : MonoBehaviour
             text = GetComponent<TextMeshProUGUI>();
         }
 
-        // Shows the title of each newly focused window; it is never unsubscribed.
+        // Shows the title of each newly focused window until this is destroyed.
         FocusedWindowDetector.OnFocusChanged += UpdateText;
+    }
+
+    private void OnDestroy()
+    {
+        FocusedWindowDetector.OnFocusChanged -= UpdateText;
     }
 
     public void UpdateText(string message)

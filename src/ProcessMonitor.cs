@@ -101,12 +101,11 @@ public class ProcessMonitor : MonoBehaviour
     }
 
     /// <summary>
-    /// Replaces the list the monitor thread is iterating; no lock is taken, so a change during a
-    /// poll can make the foreach throw on that thread.
+    /// Replaces the list the monitor thread is iterating with a new one, so a poll under way
+    /// finishes on the old list and the next poll reads the new one.
     /// </summary>
     public static void UpdateProcessList(List<string> processesToTarget)
     {
-        targetProcessNames.Clear();
-        targetProcessNames.AddRange(processesToTarget);
+        targetProcessNames = new List<string>(processesToTarget);
     }
 }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
@@ -359,7 +360,7 @@ public abstract class QuareroUIBase : MonoBehaviour, IPointerDownHandler, IPoint
 
     /// <summary>
     /// Picks a random offset of up to 200 units each way and retries recursively until no 2D
-    /// collider overlaps; with the area crowded this can recurse without end.
+    /// collider but its own overlaps; with the area crowded this can recurse without end.
     /// </summary>
     public void MoveTowardsCenter()
     {
@@ -369,7 +370,7 @@ public abstract class QuareroUIBase : MonoBehaviour, IPointerDownHandler, IPoint
         newPos += new Vector3(Random.Range(-200f, 200f), Random.Range(-200f, 200f), 0);
 
 
-        if (Physics2D.OverlapBoxAll(new Vector2(newPos.x, newPos.y), rect.sizeDelta, 0).Length != 0)
+        if (Physics2D.OverlapBoxAll(new Vector2(newPos.x, newPos.y), rect.sizeDelta, 0).Any(c => c != boxCollider))
         {
             MoveTowardsCenter();
             return;

@@ -127,7 +127,7 @@ public class FormatterTests : SceneTest
         Assert.Contains(image, grid.children);
         Assert.True(image.transform.parent == grid.transform && image.OverrideSize && image.group.alpha == 1f);
         Vector3 at = image.transform.position;
-        image.rect.sizeDelta = new Vector2(100, 100);
+        image.rect.sizeDelta = new Vector2(450, 450); // wider than the 200 reach, so its own collider is always under the box
         ClickOn(image);
         Assert.DoesNotContain(image, grid.children);
         Assert.True(image.transform.parent == Scene.RUIParent.transform && !image.OverrideSize && !image.OverrideAlpha);

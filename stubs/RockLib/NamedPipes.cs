@@ -86,6 +86,9 @@ namespace RockLib.Messaging.NamedPipes
                 client.Write(bytes, 0, bytes.Length);
             }
         }, TaskScheduler.Default);
+
+        // Each send closes its own connection, so there is nothing left open to release.
+        public void Dispose() { }
     }
 }
 
