@@ -71,18 +71,18 @@ public class ComplexInput
         if (key == null)
             return "Nothing";
 
-        string stuff = "";
+        string text = "";
         if (useControl)
-            stuff = "CTRL + ";
+            text = "CTRL + ";
 
         if (useShift)
-            stuff += "SHIFT + ";
+            text += "SHIFT + ";
 
         if (useAlt)
-            stuff += "ALT + ";
+            text += "ALT + ";
 
-        stuff += key;
+        text += key;
 
-        return stuff;
+        return text;
     }
 }

@@ -93,11 +93,11 @@ public class ComponentBuilder : MonoBehaviour
     }
 
     //When we interact with the list, we hide and show
-    public void HideShow(bool? t = null)
+    public void HideShow(bool? show = null)
     {
-        if (t.HasValue)
+        if (show.HasValue)
         {
-            isShown = t.Value;
+            isShown = show.Value;
         }
         else
         {

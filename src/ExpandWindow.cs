@@ -206,10 +206,10 @@ public class ExpandWindow : WindowChildComponentBase, IPointerDownHandler, IDrag
     }
 
     //We Want To Change Cursor To Appropriate Cursor
-    private void ChangeCursor(bool t)
+    private void ChangeCursor(bool showResizeCursor)
     {
         // A null texture restores the system cursor; software mode draws it inside the app.
-        UnityEngine.Cursor.SetCursor(t ? cursorTexture : null, Vector2.zero, CursorMode.ForceSoftware);
+        UnityEngine.Cursor.SetCursor(showResizeCursor ? cursorTexture : null, Vector2.zero, CursorMode.ForceSoftware);
     }
 
     //Change Pivot And Position In Order To Stop Sliding

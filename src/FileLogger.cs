@@ -101,7 +101,7 @@ public class FileLogger
         {
             using StreamWriter writer   = new StreamWriter(logOptions.GetFullPath(), true); // Load up the FileLog where it's saved, then write to file with this true attribute, appends rather than overriting. 
             DateTime time               = DateTime.Now;
-            String format               = String.Empty;
+            String timestamp            = String.Empty;
             if (logOptions.tzformat == FileLogOptions.TimeZoneType.Universal)
             {
                 time                    = DateTime.Now.ToUniversalTime();
@@ -114,13 +114,13 @@ public class FileLogger
             if (logOptions.format == FileLogOptions.TimeFormat.AmPm)
             {
                 // A 12-hour clock with its AM/PM marker, so 1 PM and 1 AM differ.
-                format                  = time.ToString("hh:mm:ss tt");
+                timestamp               = time.ToString("hh:mm:ss tt");
             }
             else
             {
-                format                  = time.ToString("HH:mm:ss");
+                timestamp               = time.ToString("HH:mm:ss");
             }
-            writer.WriteLine("[" + format + "] " + value);              // Write to the file with the time before every message.
+            writer.WriteLine("[" + timestamp + "] " + value);              // Write to the file with the time before every message.
             writer.Close();
         }
         catch (Exception e)

@@ -37,10 +37,10 @@ public class GlobalInputReceiver : MonoBehaviour
     /// Input runs only while the focused title exactly matches the game or starts with the
     /// overlay's name. Any other window stops the hook.
     /// </summary>
-    private void ToggleInput(string isDiablo)
+    private void ToggleInput(string windowTitle)
     {
         // Check if focus is on the game or not
-        if (isDiablo == "Diablo IV" || isDiablo.StartsWith("QuareroUI"))
+        if (windowTitle == "Diablo IV" || windowTitle.StartsWith("QuareroUI"))
         {
             if (!RawInput.IsRunning) RawInput.Start();
             return;   // If game, return from the function here. 

@@ -115,16 +115,16 @@ public class GraphicOptionController : MonoBehaviour
         SetFrameRate(AppSettings.instance.TargetedFrameRate);
     }
 
-    private void ToggleVSync(bool t)
+    private void ToggleVSync(bool isOn)
     {
-        AppSettings.instance.VSyncEnabled = t;
+        AppSettings.instance.VSyncEnabled = isOn;
         // Refreshes the displayed rate after the VSync toggle, in case the setting reports a
         // different value.
         FPSInput.text = AppSettings.instance.TargetedFrameRate.ToString();
     }
-    private void ToggleAutoQuit(bool t)
+    private void ToggleAutoQuit(bool isOn)
     {
-        AppSettings.AutoQuit = t;
+        AppSettings.AutoQuit = isOn;
     }
     private void ToggleDisable()
     {

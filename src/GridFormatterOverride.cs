@@ -220,12 +220,12 @@ public class GridFormatterOverride : QuareroUIBase
             layoutElement.minWidth = Mathf.Clamp(elementSize, 50, 256);
         }
     }
-    public void SetConstraintCount(int i)
+    public void SetConstraintCount(int count)
     {
         int childrenTotal = this.transform.childCount;
         // The count is clamped to 1 through the number of transform children. With 5 children a
         // request of 9 becomes 5, and with none it becomes 1.
-        constraintCount = Mathf.Clamp(i, 1, (childrenTotal == 0 ? 1 : childrenTotal));
+        constraintCount = Mathf.Clamp(count, 1, (childrenTotal == 0 ? 1 : childrenTotal));
         this.layoutGroup.constraintCount = constraintCount;
     }
     public int GetConstraintCount()

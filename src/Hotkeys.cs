@@ -28,27 +28,27 @@ public class Hotkeys : SerializedMonoBehaviour // Required odin components
                 case HotkeyState.Active:
                     foreach (KeyValuePair<object, List<ComplexInput>> hotkeyKvp in hotkeys)
                     {
-                        foreach (ComplexInput _hotkey in hotkeyKvp.Value)
+                        foreach (ComplexInput hotkey in hotkeyKvp.Value)
                         {
-                            _hotkey.isDisabled = false;
+                            hotkey.isDisabled = false;
                         }
                     }
                     break;
                 case HotkeyState.Gathering:
                     foreach (KeyValuePair<object, List<ComplexInput>> hotkeyKvp in hotkeys)
                     {
-                        foreach (ComplexInput _hotkey in hotkeyKvp.Value)
+                        foreach (ComplexInput hotkey in hotkeyKvp.Value)
                         {
-                            _hotkey.isDisabled = true;
+                            hotkey.isDisabled = true;
                         }
                     }
                     break;
                 case HotkeyState.Disabled:
                     foreach (KeyValuePair<object, List<ComplexInput>> hotkeyKvp in hotkeys)
                     {
-                        foreach (ComplexInput _hotkey in hotkeyKvp.Value)
+                        foreach (ComplexInput hotkey in hotkeyKvp.Value)
                         {
-                            _hotkey.isDisabled = true;
+                            hotkey.isDisabled = true;
                         }
                     }
                     break;

@@ -154,11 +154,11 @@ public class MainMenuButton : MonoBehaviour, IPointerDownHandler, IPointerUpHand
         rect.sizeDelta = new Vector2(size * scalar, size * scalar);
     }
 
-    public void SetSizeScalar(float t)
+    public void SetSizeScalar(float scalar)
     {
         // Clamped to match the Range attribute on SizeScalar.
-        t = Mathf.Clamp(t, .5f, 3f);
-        SizeScalar = t;
+        scalar = Mathf.Clamp(scalar, .5f, 3f);
+        SizeScalar = scalar;
         rect.sizeDelta = new Vector2(size * SizeScalar, size * SizeScalar);
     }
 }

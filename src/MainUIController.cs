@@ -157,10 +157,10 @@ public class MainUIController : MonoBehaviour
 
     }
 
-    public void ToggleAllUI(bool t)
+    public void ToggleAllUI(bool isActive)
     {
-        canvas.gameObject.SetActive(t);
-        isOverlayActive = t;
+        canvas.gameObject.SetActive(isActive);
+        isOverlayActive = isActive;
     }
 
     public void OnWindowFocusedChanged(string windowTitle)
@@ -224,14 +224,14 @@ public class MainUIController : MonoBehaviour
     {
         if (key != RawKey.LeftShift) return;
 
-        GridFormatterOverride replicatorInitial = selectedRUI as GridFormatterOverride;
-        if (replicatorInitial == null) return;
+        GridFormatterOverride selectedGrid = selectedRUI as GridFormatterOverride;
+        if (selectedGrid == null) return;
 
 
         // toggle is true on key up: the grid's collider comes back and its child images stop
         // taking input. On key down it is the reverse.
-        replicatorInitial.boxCollider.enabled = toggle;
-        foreach (RMImage img in replicatorInitial.children)
+        selectedGrid.boxCollider.enabled = toggle;
+        foreach (RMImage img in selectedGrid.children)
         {
             img.IsInteractable = !toggle;
         }

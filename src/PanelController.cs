@@ -76,15 +76,15 @@ public class PanelController : MonoBehaviour
         // The same red (207,0,0) as the main menu's selected tab.
         Color selectedColor = new Color32(207, 0, 0, 255);
 
-        foreach (Image button in selectorUnderlines)
+        foreach (Image underline in selectorUnderlines)
         {
-            if (button == selectorUnderlines[index])
+            if (underline == selectorUnderlines[index])
             {
-                button.color = selectedColor;
+                underline.color = selectedColor;
             }
             else
             {
-                button.color = Color.black;
+                underline.color = Color.black;
             }
         }
     }

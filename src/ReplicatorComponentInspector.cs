@@ -45,7 +45,7 @@ public class ReplicatorComponentInspector : BaseComponentInspector
         if (ToggleReplicateButton != null)
         {
             ToggleReplicateButton.onClick.RemoveAllListeners();
-            ToggleReplicateButton.onClick.AddListener(() => ToggleReplciate());
+            ToggleReplicateButton.onClick.AddListener(() => ToggleReplicate());
         }
 
         if (replicator)
@@ -265,10 +265,10 @@ public class ReplicatorComponentInspector : BaseComponentInspector
             float lerpedValue = Mathf.PingPong(Time.time * speed, 1f);
 
             // Lerp the red value between 110 and 215
-            float lerpedA = Mathf.Lerp(110, 215, lerpedValue);
+            float lerpedRed = Mathf.Lerp(110, 215, lerpedValue);
 
             // Set the lerped RGBA value
-            SetPixelAtPointerButton.image.color = new Color32((byte)lerpedA, 0, 0, 255);
+            SetPixelAtPointerButton.image.color = new Color32((byte)lerpedRed, 0, 0, 255);
         }
 
     }
@@ -285,7 +285,7 @@ public class ReplicatorComponentInspector : BaseComponentInspector
         }
     }
 
-    public void ToggleReplciate()
+    public void ToggleReplicate()
     {
 
         if (replicator.currentState == ImageReplicator.State.Replicate)
@@ -330,31 +330,31 @@ public class ReplicatorComponentInspector : BaseComponentInspector
     }
 
     /// <summary>
-    /// Unlinks the replicator from its owning ability before destroying it; e is dereferenced
-    /// before its null check, so this expects an AbilityComponentInspector parent.
+    /// Unlinks the replicator from its owning ability before destroying it; abilityInspector is
+    /// dereferenced before its null check, so this expects an AbilityComponentInspector parent.
     /// </summary>
     public override void Cleanup()
     {
         Debug.Log("Cleanup");
 
-        AbilityComponentInspector e = GetComponentInParent<AbilityComponentInspector>();
+        AbilityComponentInspector abilityInspector = GetComponentInParent<AbilityComponentInspector>();
 
         if (myComponent != null)
         {
 
             (myComponent as AbilityComponent).replicator = null;
-            e.ShowReplicatorButton();
+            abilityInspector.ShowReplicatorButton();
 
         }
 
         MainUIController.Instance.DestroyImageReplicator(replicator);
-        e.RemoveSubComponent(this);
+        abilityInspector.RemoveSubComponent(this);
         base.Cleanup();
 
 
-        if (e != null)
+        if (abilityInspector != null)
         {
-            LayoutRebuilder.ForceRebuildLayoutImmediate(e.transform as RectTransform);
+            LayoutRebuilder.ForceRebuildLayoutImmediate(abilityInspector.transform as RectTransform);
         }
 
     }
