@@ -109,7 +109,7 @@ public class ComponentBuilder : MonoBehaviour
         // in the hierarchy and the header before it.
         for (int i = creationButton.transform.GetSiblingIndex(); i < this.transform.childCount; i++)
         {
-            transform.transform.GetChild(i).gameObject.SetActive(isShown);
+            transform.GetChild(i).gameObject.SetActive(isShown);
         }
     }
 

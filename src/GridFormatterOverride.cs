@@ -81,8 +81,8 @@ public class GridFormatterOverride : QuareroUIBase
             layoutGroup.cellSize = new Vector2(elementSize, elementSize);
             if (children.Count == 0)
             {
-                layoutElement.minWidth = Mathf.Clamp(elementSize, 50, 256);
-                layoutElement.minHeight = Mathf.Clamp(elementSize, 50, 256);
+                layoutElement.minWidth = Mathf.Clamp(elementSize, 50, cMaxSize);
+                layoutElement.minHeight = Mathf.Clamp(elementSize, 50, cMaxSize);
                 return;
             }
             layoutElement.minWidth = elementSize;
@@ -216,8 +216,8 @@ public class GridFormatterOverride : QuareroUIBase
         FitBoxColliderToRect();
         if (children.Count == 0)
         {
-            layoutElement.minHeight = Mathf.Clamp(elementSize, 50, 256);
-            layoutElement.minWidth = Mathf.Clamp(elementSize, 50, 256);
+            layoutElement.minHeight = Mathf.Clamp(elementSize, 50, cMaxSize);
+            layoutElement.minWidth = Mathf.Clamp(elementSize, 50, cMaxSize);
         }
     }
     public void SetConstraintCount(int count)

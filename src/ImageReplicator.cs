@@ -72,7 +72,6 @@ public class ImageReplicator : MonoBehaviour
             return;
         if (key == RawKey.LeftButton) 
         {
-            Vector2 DestAux = Vector2.zero;
             Point PointDest;
             GetCursorPos(out PointDest);
             // The width and height are absolute differences, and Src moves to the smaller corner,
@@ -94,13 +93,12 @@ public class ImageReplicator : MonoBehaviour
     }
     private void GetSrcPosition(ref Vector2 src)
     {
-        Vector2 DestAux = Vector2.zero;
         if (currentState != State.Src)
             return;
 
-        Point PointDest;
-        GetCursorPos(out PointDest);
-        src = new Vector2(PointDest.X, PointDest.Y);
+        Point cursor;
+        GetCursorPos(out cursor);
+        src = new Vector2(cursor.X, cursor.Y);
         Debug.Log(src.ToString());
         currentState = State.Replicate;
         if (OnNewPixelCoordsByMouseClick != null)

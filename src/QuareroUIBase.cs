@@ -101,7 +101,7 @@ public abstract class QuareroUIBase : MonoBehaviour, IPointerDownHandler, IPoint
             }
             else
             {
-                group.alpha = Alpha; ;
+                group.alpha = Alpha;
             }
 
         }
